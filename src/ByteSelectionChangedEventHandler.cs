@@ -1,0 +1,5 @@
+namespace torneTec.SystemDesk.Entities.Simulations.Presentation
+{
+    /// <summary>Selection event handler.</summary>
+    public delegate void ByteSelectionChangedEventHandler(object sender , ByteSelectionChangedEventArgs e);
+}

@@ -1,0 +1,518 @@
+using System;
+
+namespace torneTec.SystemDesk.Entities.Simulations.Presentation
+{
+    public partial class SimulationTimeOptionsControl
+    {
+        private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl labelBaseControl1;
+        private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl labelBaseControl3;
+        private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl timerDriftLabel;
+        private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl labelBaseControlXcpPort1;
+        private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl timerOffsetLabelBaseControl;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl systemDeskXcpPortControl;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit dsNumericUInt;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit object_0befb745_bd30_4308_bf98_560478880356;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl externalXcpPortControl;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit numericUIntTextEdit1;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit numericFloatTextEdit1;
+        private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl labelBaseControlXcpPort2;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl timerDriftNumericFloatControl;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit dsNumericFloat;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl timerOffsetNumericFloatControl;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3;
+
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false</param>
+        protected override void Dispose( bool disposing )
+        {
+            if ( disposing && this.components != null )
+            {
+                this.components.Dispose();
+            }
+
+            base.Dispose( disposing );
+        }
+
+        #region Component Designer generated code
+        /// <summary>
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.buildTimeOptionsControl = new System.Windows.Forms.GroupBox();
+            this.labelBaseControl3 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
+            this.timerDriftLabel = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
+            this.labelBaseControl2 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
+            this.comPortComboBox = new torneTec.SystemDesk.DialogFoundation.Controls.DropDownControl();
+            this.labelBaseControl1 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
+            this.timerOffsetLabelBaseControl = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
+            this.timerOffsetNumericFloatControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl();
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
+            this.timerDriftNumericFloatControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl();
+            this.dsNumericFloat = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
+            this.externalXcpPortControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl();
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
+            this.numericUIntTextEdit1 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
+            this.numericFloatTextEdit1 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
+            this.labelBaseControlXcpPort2 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
+            this.systemDeskXcpPortControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl();
+            this.dsNumericUInt = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
+            this.object_0befb745_bd30_4308_bf98_560478880356 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
+            this.labelBaseControlXcpPort1 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
+            this.vpuBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.simulationTimeOptionsErrorProvider = new torneTec.SystemDesk.DialogFoundation.DialogUtilities.CommonErrorProvider(this.components);
+            this.buildTimeOptionsControl.SuspendLayout();
+            this.timerOffsetNumericFloatControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties)).BeginInit();
+            this.timerDriftNumericFloatControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dsNumericFloat.Properties)).BeginInit();
+            this.externalXcpPortControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit1.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit1.Properties)).BeginInit();
+            this.systemDeskXcpPortControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dsNumericUInt.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.object_0befb745_bd30_4308_bf98_560478880356.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vpuBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simulationTimeOptionsErrorProvider)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // buildTimeOptionsControl
+            // 
+            this.buildTimeOptionsControl.Controls.Add(this.labelBaseControl3);
+            this.buildTimeOptionsControl.Controls.Add(this.timerDriftLabel);
+            this.buildTimeOptionsControl.Controls.Add(this.labelBaseControl2);
+            this.buildTimeOptionsControl.Controls.Add(this.comPortComboBox);
+            this.buildTimeOptionsControl.Controls.Add(this.labelBaseControl1);
+            this.buildTimeOptionsControl.Controls.Add(this.timerOffsetLabelBaseControl);
+            this.buildTimeOptionsControl.Controls.Add(this.timerOffsetNumericFloatControl);
+            this.buildTimeOptionsControl.Controls.Add(this.timerDriftNumericFloatControl);
+            this.buildTimeOptionsControl.Controls.Add(this.externalXcpPortControl);
+            this.buildTimeOptionsControl.Controls.Add(this.labelBaseControlXcpPort2);
+            this.buildTimeOptionsControl.Controls.Add(this.systemDeskXcpPortControl);
+            this.buildTimeOptionsControl.Controls.Add(this.labelBaseControlXcpPort1);
+            this.buildTimeOptionsControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.buildTimeOptionsControl.Location = new System.Drawing.Point(0, 0);
+            this.buildTimeOptionsControl.Name = "buildTimeOptionsControl";
+            this.buildTimeOptionsControl.Size = new System.Drawing.Size(482, 160);
+            this.buildTimeOptionsControl.TabIndex = 0;
+            this.buildTimeOptionsControl.TabStop = false;
+            this.buildTimeOptionsControl.Text = "Simulation time options";
+
+            // 
+            // labelBaseControl3
+            // 
+            this.labelBaseControl3.AccessibleName = "dsLabel";
+            this.labelBaseControl3.Location = new System.Drawing.Point(3, 132);
+            this.labelBaseControl3.Margin = new System.Windows.Forms.Padding(0);
+            this.labelBaseControl3.Name = "labelBaseControl3";
+            this.labelBaseControl3.Size = new System.Drawing.Size(80, 13);
+            this.labelBaseControl3.TabIndex = 14;
+            this.labelBaseControl3.Text = "COM port (PIL):";
+            // 
+            // timerDriftLabel
+            // 
+            this.timerDriftLabel.AccessibleName = "dsLabel";
+            this.timerDriftLabel.Location = new System.Drawing.Point(3, 20);
+            this.timerDriftLabel.Margin = new System.Windows.Forms.Padding(0);
+            this.timerDriftLabel.Name = "timerDriftLabel";
+            this.timerDriftLabel.Size = new System.Drawing.Size(56, 13);
+            this.timerDriftLabel.TabIndex = 10;
+            this.timerDriftLabel.Text = "Timer drift:";
+            // 
+            // labelBaseControl2
+            // 
+            this.labelBaseControl2.AccessibleName = "dsLabel";
+            this.labelBaseControl2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.labelBaseControl2.Location = new System.Drawing.Point(442, 20);
+            this.labelBaseControl2.Margin = new System.Windows.Forms.Padding(0);
+            this.labelBaseControl2.Name = "labelBaseControl2";
+            this.labelBaseControl2.Size = new System.Drawing.Size(12, 13);
+            this.labelBaseControl2.TabIndex = 36;
+            this.labelBaseControl2.Text = "s";
+            // 
+            // comPortComboBox
+            // 
+            this.comPortComboBox.AccessibleName = "dsDropDown";
+            this.comPortComboBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+						| System.Windows.Forms.AnchorStyles.Right)));
+            this.comPortComboBox.AutoSize = false;
+            this.comPortComboBox.DropDownStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.comPortComboBox.Location = new System.Drawing.Point(121, 128);
+            this.comPortComboBox.Margin = new System.Windows.Forms.Padding(0);
+            this.comPortComboBox.MaximumSize = new System.Drawing.Size(10000, 20);
+            this.comPortComboBox.MinimumSize = new System.Drawing.Size(30, 20);
+            this.comPortComboBox.Name = "comPortComboBox";
+            this.comPortComboBox.ReadOnly = false;
+            this.comPortComboBox.RegExMask = "";
+            this.comPortComboBox.SelectedIndex = -1;
+            this.comPortComboBox.SelectedItem = "";
+            this.comPortComboBox.SelectedValue = "";
+            this.comPortComboBox.Size = new System.Drawing.Size(313, 20);
+            this.comPortComboBox.TabIndex = 14;
+            this.comPortComboBox.ToolTip = "";
+            this.comPortComboBox.ToolTipTitle = "";
+            // 
+            // labelBaseControl1
+            // 
+            this.labelBaseControl1.AccessibleName = "dsLabel";
+            this.labelBaseControl1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.labelBaseControl1.Location = new System.Drawing.Point(442, 47);
+            this.labelBaseControl1.Margin = new System.Windows.Forms.Padding(0);
+            this.labelBaseControl1.Name = "labelBaseControl1";
+            this.labelBaseControl1.Size = new System.Drawing.Size(12, 13);
+            this.labelBaseControl1.TabIndex = 36;
+            this.labelBaseControl1.Text = "s";
+            // 
+            // timerOffsetLabelBaseControl
+            // 
+            this.timerOffsetLabelBaseControl.AccessibleName = "dsLabel";
+            this.timerOffsetLabelBaseControl.Location = new System.Drawing.Point(3, 47);
+            this.timerOffsetLabelBaseControl.Margin = new System.Windows.Forms.Padding(0);
+            this.timerOffsetLabelBaseControl.Name = "timerOffsetLabelBaseControl";
+            this.timerOffsetLabelBaseControl.Size = new System.Drawing.Size(65, 13);
+            this.timerOffsetLabelBaseControl.TabIndex = 11;
+            this.timerOffsetLabelBaseControl.Text = "Timer offset:";
+            // 
+            // timerOffsetNumericFloatControl
+            // 
+            this.timerOffsetNumericFloatControl.AccessibleName = "dsNumericFloat";
+            this.timerOffsetNumericFloatControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+						| System.Windows.Forms.AnchorStyles.Right)));
+            this.timerOffsetNumericFloatControl.AutoSize = false;
+            this.timerOffsetNumericFloatControl.Controls.Add(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3);
+            this.timerOffsetNumericFloatControl.Location = new System.Drawing.Point(121, 44);
+            this.timerOffsetNumericFloatControl.Margin = new System.Windows.Forms.Padding(0);
+            this.timerOffsetNumericFloatControl.MaximumSize = new System.Drawing.Size(10000, 20);
+            this.timerOffsetNumericFloatControl.MaxValue = 1.7976931348623157E+308D;
+            this.timerOffsetNumericFloatControl.MinimumSize = new System.Drawing.Size(20, 20);
+            this.timerOffsetNumericFloatControl.Name = "timerOffsetNumericFloatControl";
+            this.timerOffsetNumericFloatControl.NumericNullableValue = new System.Nullable<double>(((double)(0)));
+            this.timerOffsetNumericFloatControl.NumericValue = 0D;
+            this.timerOffsetNumericFloatControl.Size = new System.Drawing.Size(313, 20);
+            this.timerOffsetNumericFloatControl.TabIndex = 11;
+            this.timerOffsetNumericFloatControl.Text = "0";
+            // 
+            // object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3
+            // 
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.EditValue = "0";
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Float;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsNaNAllowed = false;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsNegativeInfinityAllowed = false;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsPositiveInfinityAllowed = false;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Location = new System.Drawing.Point(0, 0);
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Margin = new System.Windows.Forms.Padding(0);
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.MaxValue = 1.7976931348623157E+308D;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.MinValue = -1.7976931348623157E+308D;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Name = "object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3";
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.NumericValue = 0D;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.AccessibleName = "dsNumericFloat";
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Appearance.Options.UseTextOptions = true;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.PlaceHolder = ' ';
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.ShowPlaceHolders = false;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.ValidateOnEnterKey = true;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.ReadOnly = false;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Size = new System.Drawing.Size(313, 20);
+            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.TabIndex = 0;
+            // 
+            // timerDriftNumericFloatControl
+            // 
+            this.timerDriftNumericFloatControl.AccessibleName = "dsNumericFloat";
+            this.timerDriftNumericFloatControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+						| System.Windows.Forms.AnchorStyles.Right)));
+            this.timerDriftNumericFloatControl.AutoSize = false;
+            this.timerDriftNumericFloatControl.Controls.Add(this.dsNumericFloat);
+            this.timerDriftNumericFloatControl.Location = new System.Drawing.Point(121, 16);
+            this.timerDriftNumericFloatControl.Margin = new System.Windows.Forms.Padding(0);
+            this.timerDriftNumericFloatControl.MaximumSize = new System.Drawing.Size(10000, 20);
+            this.timerDriftNumericFloatControl.MaxValue = 1.7976931348623157E+308D;
+            this.timerDriftNumericFloatControl.MinimumSize = new System.Drawing.Size(20, 20);
+            this.timerDriftNumericFloatControl.Name = "timerDriftNumericFloatControl";
+            this.timerDriftNumericFloatControl.NumericNullableValue = new System.Nullable<double>(((double)(0)));
+            this.timerDriftNumericFloatControl.NumericValue = 0D;
+            this.timerDriftNumericFloatControl.Size = new System.Drawing.Size(313, 20);
+            this.timerDriftNumericFloatControl.TabIndex = 10;
+            this.timerDriftNumericFloatControl.Text = "0";
+            // 
+            // dsNumericFloat
+            // 
+            this.dsNumericFloat.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dsNumericFloat.EditValue = "0";
+            this.dsNumericFloat.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Float;
+            this.dsNumericFloat.IsNaNAllowed = false;
+            this.dsNumericFloat.IsNegativeInfinityAllowed = false;
+            this.dsNumericFloat.IsPositiveInfinityAllowed = false;
+            this.dsNumericFloat.Location = new System.Drawing.Point(0, 0);
+            this.dsNumericFloat.Margin = new System.Windows.Forms.Padding(0);
+            this.dsNumericFloat.MaxValue = 1.7976931348623157E+308D;
+            this.dsNumericFloat.MinValue = -1.7976931348623157E+308D;
+            this.dsNumericFloat.Name = "dsNumericFloat";
+            this.dsNumericFloat.NumericValue = 0D;
+            this.dsNumericFloat.Properties.AccessibleName = "dsNumericFloat";
+            this.dsNumericFloat.Properties.Appearance.Options.UseTextOptions = true;
+            this.dsNumericFloat.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.dsNumericFloat.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.dsNumericFloat.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.dsNumericFloat.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+            this.dsNumericFloat.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.dsNumericFloat.Properties.Mask.PlaceHolder = ' ';
+            this.dsNumericFloat.Properties.Mask.ShowPlaceHolders = false;
+            this.dsNumericFloat.Properties.ValidateOnEnterKey = true;
+            this.dsNumericFloat.ReadOnly = false;
+            this.dsNumericFloat.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.dsNumericFloat.Size = new System.Drawing.Size(313, 20);
+            this.dsNumericFloat.TabIndex = 0;
+            // 
+            // externalXcpPortControl
+            // 
+            this.externalXcpPortControl.AccessibleName = "dsNumericFloat";
+            this.externalXcpPortControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+						| System.Windows.Forms.AnchorStyles.Right)));
+            this.externalXcpPortControl.AutoSize = false;
+            this.externalXcpPortControl.Controls.Add(this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121);
+            this.externalXcpPortControl.Controls.Add(this.numericUIntTextEdit1);
+            this.externalXcpPortControl.Controls.Add(this.numericFloatTextEdit1);
+            this.externalXcpPortControl.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt16;
+            this.externalXcpPortControl.Location = new System.Drawing.Point(121, 100);
+            this.externalXcpPortControl.Margin = new System.Windows.Forms.Padding(0);
+            this.externalXcpPortControl.MaximumSize = new System.Drawing.Size(10000, 20);
+            this.externalXcpPortControl.MaxValue = ((ulong)(65535));
+            this.externalXcpPortControl.MinimumSize = new System.Drawing.Size(20, 20);
+            this.externalXcpPortControl.MinValue = ((ulong)(0));
+            this.externalXcpPortControl.Name = "externalXcpPortControl";
+            this.externalXcpPortControl.NumericNullableValue = new System.Nullable<ulong>(((ulong)(0)));
+            this.externalXcpPortControl.NumericValue = ((ulong)(0));
+            this.externalXcpPortControl.Size = new System.Drawing.Size(313, 20);
+            this.externalXcpPortControl.TabIndex = 13;
+            this.externalXcpPortControl.Text = "0";
+            // 
+            // object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121
+            // 
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.EditValue = "0";
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt32;
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Location = new System.Drawing.Point(0, 0);
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Margin = new System.Windows.Forms.Padding(0);
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.MaxValue = ((ulong)(4294967295));
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.MinValue = ((ulong)(0));
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Name = "object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121";
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.NumericValue = ((ulong)(0));
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.AccessibleName = "dsNumericFloat";
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Appearance.Options.UseTextOptions = true;
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.EditMask = "[0-9]*";
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.PlaceHolder = ' ';
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.ShowPlaceHolders = false;
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.ValidateOnEnterKey = true;
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.ReadOnly = false;
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Size = new System.Drawing.Size(313, 20);
+            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.TabIndex = 0;
+            // 
+            // numericUIntTextEdit1
+            // 
+            this.numericUIntTextEdit1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.numericUIntTextEdit1.EditValue = "0";
+            this.numericUIntTextEdit1.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt32;
+            this.numericUIntTextEdit1.Location = new System.Drawing.Point(0, 0);
+            this.numericUIntTextEdit1.Margin = new System.Windows.Forms.Padding(0);
+            this.numericUIntTextEdit1.MaxValue = ((ulong)(4294967295));
+            this.numericUIntTextEdit1.MinValue = ((ulong)(0));
+            this.numericUIntTextEdit1.Name = "numericUIntTextEdit1";
+            this.numericUIntTextEdit1.NumericValue = ((ulong)(0));
+            this.numericUIntTextEdit1.Properties.AccessibleName = "dsNumericFloat";
+            this.numericUIntTextEdit1.Properties.Appearance.Options.UseTextOptions = true;
+            this.numericUIntTextEdit1.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.numericUIntTextEdit1.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.numericUIntTextEdit1.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.numericUIntTextEdit1.Properties.Mask.EditMask = "[0-9]*";
+            this.numericUIntTextEdit1.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.numericUIntTextEdit1.Properties.Mask.PlaceHolder = ' ';
+            this.numericUIntTextEdit1.Properties.Mask.ShowPlaceHolders = false;
+            this.numericUIntTextEdit1.Properties.ValidateOnEnterKey = true;
+            this.numericUIntTextEdit1.ReadOnly = false;
+            this.numericUIntTextEdit1.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.numericUIntTextEdit1.Size = new System.Drawing.Size(313, 20);
+            this.numericUIntTextEdit1.TabIndex = 0;
+            // 
+            // numericFloatTextEdit1
+            // 
+            this.numericFloatTextEdit1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.numericFloatTextEdit1.EditValue = "0";
+            this.numericFloatTextEdit1.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Float;
+            this.numericFloatTextEdit1.IsNaNAllowed = false;
+            this.numericFloatTextEdit1.IsNegativeInfinityAllowed = false;
+            this.numericFloatTextEdit1.IsPositiveInfinityAllowed = false;
+            this.numericFloatTextEdit1.Location = new System.Drawing.Point(0, 0);
+            this.numericFloatTextEdit1.Margin = new System.Windows.Forms.Padding(0);
+            this.numericFloatTextEdit1.MaxValue = 1.7976931348623157E+308D;
+            this.numericFloatTextEdit1.MinValue = -1.7976931348623157E+308D;
+            this.numericFloatTextEdit1.Name = "numericFloatTextEdit1";
+            this.numericFloatTextEdit1.NumericValue = 0D;
+            this.numericFloatTextEdit1.Properties.AccessibleName = "dsNumericFloat";
+            this.numericFloatTextEdit1.Properties.Appearance.Options.UseTextOptions = true;
+            this.numericFloatTextEdit1.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.numericFloatTextEdit1.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.numericFloatTextEdit1.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.numericFloatTextEdit1.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+            this.numericFloatTextEdit1.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.numericFloatTextEdit1.Properties.Mask.PlaceHolder = ' ';
+            this.numericFloatTextEdit1.Properties.Mask.ShowPlaceHolders = false;
+            this.numericFloatTextEdit1.Properties.ValidateOnEnterKey = true;
+            this.numericFloatTextEdit1.ReadOnly = false;
+            this.numericFloatTextEdit1.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.numericFloatTextEdit1.Size = new System.Drawing.Size(313, 20);
+            this.numericFloatTextEdit1.TabIndex = 0;
+            // 
+            // labelBaseControlXcpPort2
+            // 
+            this.labelBaseControlXcpPort2.AccessibleName = "dsLabel";
+            this.labelBaseControlXcpPort2.Location = new System.Drawing.Point(3, 104);
+            this.labelBaseControlXcpPort2.Margin = new System.Windows.Forms.Padding(0);
+            this.labelBaseControlXcpPort2.Name = "labelBaseControlXcpPort2";
+            this.labelBaseControlXcpPort2.Size = new System.Drawing.Size(93, 13);
+            this.labelBaseControlXcpPort2.TabIndex = 13;
+            this.labelBaseControlXcpPort2.Text = "External XCP port:";
+            // 
+            // systemDeskXcpPortControl
+            // 
+            this.systemDeskXcpPortControl.AccessibleName = "dsNumericFloat";
+            this.systemDeskXcpPortControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+						| System.Windows.Forms.AnchorStyles.Right)));
+            this.systemDeskXcpPortControl.AutoSize = false;
+            this.systemDeskXcpPortControl.Controls.Add(this.dsNumericUInt);
+            this.systemDeskXcpPortControl.Controls.Add(this.object_0befb745_bd30_4308_bf98_560478880356);
+            this.systemDeskXcpPortControl.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt16;
+            this.systemDeskXcpPortControl.Location = new System.Drawing.Point(121, 72);
+            this.systemDeskXcpPortControl.Margin = new System.Windows.Forms.Padding(0);
+            this.systemDeskXcpPortControl.MaximumSize = new System.Drawing.Size(10000, 20);
+            this.systemDeskXcpPortControl.MaxValue = ((ulong)(65535));
+            this.systemDeskXcpPortControl.MinimumSize = new System.Drawing.Size(20, 20);
+            this.systemDeskXcpPortControl.MinValue = ((ulong)(0));
+            this.systemDeskXcpPortControl.Name = "systemDeskXcpPortControl";
+            this.systemDeskXcpPortControl.NumericNullableValue = new System.Nullable<ulong>(((ulong)(0)));
+            this.systemDeskXcpPortControl.NumericValue = ((ulong)(0));
+            this.systemDeskXcpPortControl.Size = new System.Drawing.Size(313, 20);
+            this.systemDeskXcpPortControl.TabIndex = 12;
+            this.systemDeskXcpPortControl.Text = "0";
+            // 
+            // dsNumericUInt
+            // 
+            this.dsNumericUInt.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dsNumericUInt.EditValue = "0";
+            this.dsNumericUInt.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt32;
+            this.dsNumericUInt.Location = new System.Drawing.Point(0, 0);
+            this.dsNumericUInt.Margin = new System.Windows.Forms.Padding(0);
+            this.dsNumericUInt.MaxValue = ((ulong)(4294967295));
+            this.dsNumericUInt.MinValue = ((ulong)(0));
+            this.dsNumericUInt.Name = "dsNumericUInt";
+            this.dsNumericUInt.NumericValue = ((ulong)(0));
+            this.dsNumericUInt.Properties.AccessibleName = "dsNumericFloat";
+            this.dsNumericUInt.Properties.Appearance.Options.UseTextOptions = true;
+            this.dsNumericUInt.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.dsNumericUInt.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.dsNumericUInt.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.dsNumericUInt.Properties.Mask.EditMask = "[0-9]*";
+            this.dsNumericUInt.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.dsNumericUInt.Properties.Mask.PlaceHolder = ' ';
+            this.dsNumericUInt.Properties.Mask.ShowPlaceHolders = false;
+            this.dsNumericUInt.Properties.ValidateOnEnterKey = true;
+            this.dsNumericUInt.ReadOnly = false;
+            this.dsNumericUInt.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.dsNumericUInt.Size = new System.Drawing.Size(313, 20);
+            this.dsNumericUInt.TabIndex = 0;
+            // 
+            // object_0befb745_bd30_4308_bf98_560478880356
+            // 
+            this.object_0befb745_bd30_4308_bf98_560478880356.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.object_0befb745_bd30_4308_bf98_560478880356.EditValue = "0";
+            this.object_0befb745_bd30_4308_bf98_560478880356.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Float;
+            this.object_0befb745_bd30_4308_bf98_560478880356.IsNaNAllowed = false;
+            this.object_0befb745_bd30_4308_bf98_560478880356.IsNegativeInfinityAllowed = false;
+            this.object_0befb745_bd30_4308_bf98_560478880356.IsPositiveInfinityAllowed = false;
+            this.object_0befb745_bd30_4308_bf98_560478880356.Location = new System.Drawing.Point(0, 0);
+            this.object_0befb745_bd30_4308_bf98_560478880356.Margin = new System.Windows.Forms.Padding(0);
+            this.object_0befb745_bd30_4308_bf98_560478880356.MaxValue = 1.7976931348623157E+308D;
+            this.object_0befb745_bd30_4308_bf98_560478880356.MinValue = -1.7976931348623157E+308D;
+            this.object_0befb745_bd30_4308_bf98_560478880356.Name = "object_0befb745_bd30_4308_bf98_560478880356";
+            this.object_0befb745_bd30_4308_bf98_560478880356.NumericValue = 0D;
+            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.AccessibleName = "dsNumericFloat";
+            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Appearance.Options.UseTextOptions = true;
+            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.PlaceHolder = ' ';
+            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.ShowPlaceHolders = false;
+            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.ValidateOnEnterKey = true;
+            this.object_0befb745_bd30_4308_bf98_560478880356.ReadOnly = false;
+            this.object_0befb745_bd30_4308_bf98_560478880356.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.object_0befb745_bd30_4308_bf98_560478880356.Size = new System.Drawing.Size(313, 20);
+            this.object_0befb745_bd30_4308_bf98_560478880356.TabIndex = 0;
+            // 
+            // labelBaseControlXcpPort1
+            // 
+            this.labelBaseControlXcpPort1.AccessibleName = "dsLabel";
+            this.labelBaseControlXcpPort1.Location = new System.Drawing.Point(3, 76);
+            this.labelBaseControlXcpPort1.Margin = new System.Windows.Forms.Padding(0);
+            this.labelBaseControlXcpPort1.Name = "labelBaseControlXcpPort1";
+            this.labelBaseControlXcpPort1.Size = new System.Drawing.Size(114, 13);
+            this.labelBaseControlXcpPort1.TabIndex = 12;
+            this.labelBaseControlXcpPort1.Text = "SystemDesk XCP port:";
+            this.simulationTimeOptionsErrorProvider.ContainerControl = this;
+            this.simulationTimeOptionsErrorProvider.DataSource = this.vpuBindingSource;
+            // 
+            // SimulationTimeOptionsControl
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.buildTimeOptionsControl);
+            this.Name = "SimulationTimeOptionsControl";
+            this.Size = new System.Drawing.Size(482, 160);
+            this.buildTimeOptionsControl.ResumeLayout(false);
+            this.buildTimeOptionsControl.PerformLayout();
+            this.timerOffsetNumericFloatControl.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties)).EndInit();
+            this.timerDriftNumericFloatControl.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dsNumericFloat.Properties)).EndInit();
+            this.externalXcpPortControl.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit1.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit1.Properties)).EndInit();
+            this.systemDeskXcpPortControl.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dsNumericUInt.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.object_0befb745_bd30_4308_bf98_560478880356.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vpuBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.simulationTimeOptionsErrorProvider)).EndInit();
+            this.ResumeLayout(false);
+        }
+        #endregion
+
+        private System.Windows.Forms.GroupBox buildTimeOptionsControl;
+        private System.Windows.Forms.BindingSource vpuBindingSource;
+        private torneTec.SystemDesk.DialogFoundation.Controls.DropDownControl comPortComboBox;
+        private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl labelBaseControl2;
+        private torneTec.SystemDesk.DialogFoundation.DialogUtilities.CommonErrorProvider simulationTimeOptionsErrorProvider;
+    }
+}
