@@ -83,6 +83,11 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             {
                 return this.EntityCopy;
             }
+            set
+            {
+                this.EntityCopy = value as BaseElementType;
+                this.InitDialog();
+            }
         }
 
         public override bool IsValid

@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
   /// Generic property dialog for one named entity. Edits go to EntityCopy through a wrapper, and
   /// the pool helper commits them on apply or throws them away on cancel.
   /// </summary>
-  public class NamedEntityPropertyDialog<NamedEntityType> : GeneralAdvancedTabDialog, IPropertiesDialog
+  public class NamedEntityPropertyDialog<NamedEntityType> : GeneralAdvancedTabDialog, IPropertiesDialog, IEntityDialog
       where NamedEntityType : NamedEntity
   {
 
@@ -100,6 +100,18 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
           }
         }
       }
+    }
+
+    /// <summary>
+    /// Hands the dialog its entity: it edits the pool helper's copy, and an entity under a result
+    /// opens read-only.
+    /// </summary>
+    public void InitEntity(IPoolDialogHelper poolDialogHelper)
+    {
+      this.iPool = poolDialogHelper;
+      this.EntityCopy = (NamedEntityType)poolDialogHelper.Copy;
+      this.IsReadOnly = this.IsResultOrUnderResultNode(poolDialogHelper.Original);
+      this.InitDialog();
     }
 
     protected virtual void SetEditableEntity()
@@ -273,7 +285,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     /// </summary>
     public override void OnButtonHelpClicked(object sender, EventArgs e)
     {
-      helpContext = HelpManager.CreateHelpContext(mainModuleNumber, SubModuleNumber, ContextId);
+      // ContextId may set SubModuleNumber, so it is read first.
+      int context = ContextId;
+      helpContext = HelpManager.CreateHelpContext(mainModuleNumber, SubModuleNumber, context);
 
       if (helpContext != null)
       {

@@ -4,18 +4,11 @@ using torneTec.SystemDesk.Components;
 using torneTec.SystemDesk.DialogFoundation.Controls;
 using torneTec.SystemDesk.DialogFoundation.DialogBase;
 using torneTec.SystemDesk.DialogFoundation.DialogUtilities;
-using torneTec.SystemDesk.Entities.ElectricalSystems.EntityWrappers;
-using torneTec.SystemDesk.Entities.ElectricSystems.Presentation;
-using torneTec.SystemDesk.Entities.EntityFoundation.Presentation;
 using torneTec.SystemDesk.Entities.ExportedTypes;
-using torneTec.SystemDesk.Entities.SignalProcessingSystems.EntityWrappers;
 using torneTec.SystemDesk.Entities.SignalProcessingSystems.Presentation;
 using torneTec.SystemDesk.Entities.Simulations.EntityWrappers;
 using torneTec.SystemDesk.Entities.SoftwareSystems.EntityWrappers;
-using torneTec.SystemDesk.Entities.SoftwareSystems.Presentation.DataTypeDetails;
 using torneTec.SystemDesk.Entities.VirtualHardware.Presentation;
-using torneTec.SystemDesk.KernelBinding.DisplayBinding;
-using torneTec.SystemDesk.Entities.VirtualHardwareSystem.EntityWrappers;
 
 namespace torneTec.SystemDesk.Entities.Simulations.Presentation.SimulationSystemDialog
 {

@@ -1,0 +1,9 @@
+namespace torneTec.SystemDesk.Components
+{
+    /// <summary>
+    /// The validation service handed to the dialogs.
+    /// </summary>
+    public interface IValidationManager
+    {
+    }
+}

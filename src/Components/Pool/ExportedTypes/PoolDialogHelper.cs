@@ -1,0 +1,45 @@
+using System;
+using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+
+namespace torneTec.SystemDesk.Components.Pool.ExportedTypes
+{
+    /// <summary>
+    /// The pool session of one dialog over the in-memory model.
+    /// </summary>
+    public class PoolDialogHelper : IPoolDialogHelper
+    {
+        private bool isCancelled;
+
+        public PoolDialogHelper(BaseElement original)
+        {
+            this.Original = original;
+            this.Copy = original.CreateDialogCopy();
+        }
+
+        /// <summary>
+        /// Raised after the copy has been written into the original.
+        /// </summary>
+        public event EventHandler Applied;
+
+        public BaseElement Original { get; private set; }
+
+        public BaseElement Copy { get; private set; }
+
+        public void ApplyDialog()
+        {
+            if (!this.isCancelled)
+            {
+                this.Original.CopyValuesFrom(this.Copy);
+                if (this.Applied != null)
+                {
+                    this.Applied(this, EventArgs.Empty);
+                }
+            }
+        }
+
+        public void CancelDialog()
+        {
+            this.isCancelled = true;
+        }
+    }
+}

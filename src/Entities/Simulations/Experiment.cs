@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Linq;
+using torneTec.SystemDesk.Entities.EntityFoundation.Collections;
+using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+
+namespace torneTec.SystemDesk.Entities.Simulations
+{
+    /// <summary>
+    /// An experiment: its simulations, simulation groups, variable folders and results.
+    /// </summary>
+    public class Experiment : SimulationBase
+    {
+        public Experiment()
+        {
+            this.Simulations = new EntityList<Simulation>(this);
+            this.SimulationGroups = new EntityList<SimulationGroup>(this);
+            this.VariableFolders = new EntityList<VariableFolder>(this);
+            this.Results = new EntityList<Result>(this);
+        }
+
+        public EntityList<Simulation> Simulations { get; private set; }
+
+        public EntityList<SimulationGroup> SimulationGroups { get; private set; }
+
+        public EntityList<VariableFolder> VariableFolders { get; private set; }
+
+        public EntityList<Result> Results { get; private set; }
+
+        public override IEnumerable<BaseElement> Children
+        {
+            get
+            {
+                return this.Simulations.Cast<BaseElement>()
+                    .Concat(this.SimulationGroups)
+                    .Concat(this.VariableFolders)
+                    .Concat(this.Results);
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Namespaces that several files import but that hold nothing these files use.
+
+namespace torneTec.SystemDesk.Entities.ExportedTypes
+{
+}
+
+namespace torneTec.SystemDesk.Entities.SignalProcessingSystems.Presentation
+{
+}
+
+namespace torneTec.SystemDesk.Entities.SoftwareSystems.EntityWrappers
+{
+}
+
+namespace torneTec.SystemDesk.Entities.VirtualHardware.Presentation
+{
+}
+
+namespace torneTec.SystemDesk.Entities.Simulations.EntityWrappers
+{
+}
+
+namespace torneTec.SystemDesk.DialogFoundation.ComplexControls
+{
+}
+
+namespace torneTec.SystemDesk.Entities.SoftwareSystems.Presentation
+{
+}
+
+namespace torneTec.SystemDesk.Entities.SoftwareSystems.CalMeas
+{
+}
