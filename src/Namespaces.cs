@@ -20,10 +20,6 @@ namespace torneTec.SystemDesk.Entities.Simulations.EntityWrappers
 {
 }
 
-namespace torneTec.SystemDesk.DialogFoundation.ComplexControls
-{
-}
-
 namespace torneTec.SystemDesk.Entities.SoftwareSystems.Presentation
 {
 }

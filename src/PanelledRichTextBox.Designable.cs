@@ -712,11 +712,11 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     /// <summary>
     /// Usage options of horizontal scroll bar
     /// </summary>
-    protected torneTec.SystemDesk.DialogFoundation.Controls.ScrollBarUse horizontalScrollBar;
+    protected ScrollBarUse horizontalScrollBar;
     /// <summary>
     /// Usage options of vertical scroll bar
     /// </summary>
-    protected torneTec.SystemDesk.DialogFoundation.Controls.ScrollBarUse verticalScrollBar;
+    protected ScrollBarUse verticalScrollBar;
     /// <summary>
     /// Flag enables user initiated scrolling
     /// </summary>
