@@ -69,8 +69,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             if (this.dataObject != null)
             {
                 // When direction editing is not allowed the drop-down is disabled but still shows
-                // the bound value.
+                // the bound value; when it is allowed, the designer's read-only state is lifted.
                 this.directionDropDownControl.Enabled = this.dataObject.EditDirection;
+                this.directionDropDownControl.ReadOnly = !this.dataObject.EditDirection;
             }
         }
 

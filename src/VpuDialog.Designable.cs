@@ -6,26 +6,11 @@ using DevExpress.XtraEditors.Controls;
 using torneTec.SystemDesk.DialogFoundation.Controls;
 using torneTec.SystemDesk.DialogFoundation.DialogBase;
 using torneTec.SystemDesk.DialogFoundation.DialogUtilities;
-using torneTec.SystemDesk.Entities.Communication.ExportedTypes;
-using torneTec.SystemDesk.Entities.Communication.Presentation;
-using torneTec.SystemDesk.Entities.Communication.Wrappers;
-using torneTec.SystemDesk.Entities.Communication.Presentation.ProtocolTabPages;
 using torneTec.SystemDesk.Entities.ExportedTypes;
-using torneTec.SystemDesk.Entities.SignalProcessingSystems.ExportedTypes;
 using torneTec.SystemDesk.Entities.SignalProcessingSystems.Presentation;
 using torneTec.SystemDesk.Entities.Simulations.EntityWrappers;
-using torneTec.SystemDesk.Entities.Simulations.Forms;
 using torneTec.SystemDesk.Entities.SoftwareSystems.EntityWrappers;
-using torneTec.SystemDesk.Entities.SystemModels.Wrappers;
 using torneTec.SystemDesk.Entities.VirtualHardware.Presentation;
-using torneTec.SystemDesk.Entities.VirtualHardware.Presentation.Combiners;
-using torneTec.SystemDesk.Entities.VirtualHardware.Presentation.Controls;
-using torneTec.SystemDesk.Entities.VirtualHardware.Presentation.DialogPages.ExecutionPage;
-using torneTec.SystemDesk.Entities.VirtualHardware.Presentation.DialogPages.VpuVariableCodePage;
-using torneTec.SystemDesk.Entities.VirtualHardware.Presentation.Extensions;
-using torneTec.SystemDesk.Entities.VirtualHardware.Presentation.ProtocolTabPages;
-using torneTec.SystemDesk.Entities.VirtualHardware.Presentation.VariableCombiners;
-using torneTec.SystemDesk.Entities.EntityFoundation.Presentation.DialogPages;
 using torneTec.SystemDesk.Platforms.Description;
 
 namespace torneTec.SystemDesk.Entities.Simulations.Presentation

@@ -91,6 +91,21 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             }
         }
 
+        /// <summary>
+        /// Gives the binding source and the panels the wrapper, once.
+        /// </summary>
+        protected override void SetDataBinding()
+        {
+            if (vpuPortEntityWrapper != null && vpuPortBindingSource.DataSource != vpuPortEntityWrapper)
+            {
+                vpuPortBindingSource.DataSource = vpuPortEntityWrapper;
+                directionPanelControl.DataObject = vpuPortEntityWrapper;
+                initialValuePanelControl.DataObject = vpuPortEntityWrapper;
+                arraySizePanelControl.DataObject = vpuPortEntityWrapper;
+                directionPanelControl.DataChanged += ActivateApply;
+            }
+        }
+
         #endregion Override
 
         #region IShowDialogMessage interface implementation

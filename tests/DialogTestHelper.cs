@@ -56,6 +56,41 @@ namespace Simulations.Presentation.Tests
             return (T)found[0];
         }
 
+        /// <summary>
+        /// Runs an action while a modal window opened by it is answered by the given handler.
+        /// </summary>
+        public static void AnswerModal<T>(Action<T> answer, Action action) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                T modal = System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault(form => form.Modal);
+                if (modal != null)
+                {
+                    timer.Stop();
+                    answer(modal);
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Brings a tab page to the front, as a user does before editing its controls.
+        /// </summary>
+        public static void SelectTab(GeneralAdvancedTabDialog dialog, int index)
+        {
+            Control<TabControl>(dialog, "tabControlInternal").SelectedIndex = index;
+            System.Windows.Forms.Application.DoEvents();
+        }
+
         public static void Apply(GeneralAdvancedTabDialog dialog)
         {
             dialog.OnButtonApplyClicked(dialog, EventArgs.Empty);

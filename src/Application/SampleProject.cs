@@ -1,5 +1,8 @@
+using torneTec.SystemDesk.Entities.EcuConfigurations;
 using torneTec.SystemDesk.Entities.Projects;
 using torneTec.SystemDesk.Entities.Simulations;
+using torneTec.SystemDesk.Entities.SoftwareSystems.Implementation;
+using torneTec.SystemDesk.Entities.Systems;
 
 namespace torneTec.SystemDesk.Application
 {
@@ -19,6 +22,20 @@ namespace torneTec.SystemDesk.Application
             experiment.Simulations.Add(new Simulation { Name = "Simulation" });
             experiment.SimulationGroups.Add(new SimulationGroup { Name = "Simulation group" });
             experiment.VariableFolders.Add(new VariableFolder { Name = "Variables" });
+
+            SystemValue system = new SystemValue { Name = "Vehicle system" };
+            project.Systems.Add(system);
+            Ecu ecu = new Ecu { Name = "EngineEcu" };
+            system.Ecus.Add(ecu);
+            EcuConfiguration ecuConfiguration = new EcuConfiguration { Name = "EngineEcu configuration" };
+            ecu.EcuConfigurations.Add(ecuConfiguration);
+            ecu.EcuConfigurations.Add(new EcuConfiguration { Name = "EngineEcu test configuration" });
+
+            Vpu vpu = new Vpu { Name = "EngineVpu", EcuConfiguration = ecuConfiguration };
+            experiment.Vpus.Add(vpu);
+            vpu.CodeDescriptors.Add(new CodeDescriptor { Name = "engine_control.c", Description = "Generated engine controller." });
+            vpu.VpuPorts.Add(new VpuPort { Name = "ThrottleIn", Direction = VpuPortDirectionEnum.Input });
+            vpu.VpuPorts.Add(new VpuPort { Name = "InjectionOut", Direction = VpuPortDirectionEnum.Output, InitialValue = "1", ArraySize = 4 });
 
             Result result = new Result { Name = "Result of run 1" };
             experiment.Results.Add(result);

@@ -14,6 +14,7 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
     {
         private TextEditStyles dropDownStyle;
         private bool isSelectedValueChangedRaised;
+        private string lastText;
 
         public DropDownControl()
         {
@@ -100,6 +101,19 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
             {
                 this.SelectedItemChanged(this, e);
             }
+
+            // Mono does not raise TextChanged when a list-only selection changes the text, so a
+            // binding to Text would not write.
+            if (this.Text != this.lastText)
+            {
+                this.OnTextChanged(e);
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            this.lastText = this.Text;
+            base.OnTextChanged(e);
         }
 
         protected override void OnSelectedValueChanged(EventArgs e)

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using torneTec.SystemDesk.Entities.EntityFoundation.Collections;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.Simulations;
+using torneTec.SystemDesk.Entities.Systems;
 
 namespace torneTec.SystemDesk.Entities.Projects
 {
@@ -13,11 +14,14 @@ namespace torneTec.SystemDesk.Entities.Projects
         public Project()
         {
             this.SimulationSystems = new EntityList<SimulationSystem>(this);
+            this.Systems = new EntityList<SystemValue>(this);
             this.ProjectLibrary = new ProjectLibrary();
             this.ProjectLibrary.Attach(this, null);
         }
 
         public EntityList<SimulationSystem> SimulationSystems { get; private set; }
+
+        public EntityList<SystemValue> Systems { get; private set; }
 
         public ProjectLibrary ProjectLibrary { get; private set; }
 
@@ -26,6 +30,11 @@ namespace torneTec.SystemDesk.Entities.Projects
             get
             {
                 foreach (BaseElement element in this.SimulationSystems)
+                {
+                    yield return element;
+                }
+
+                foreach (BaseElement element in this.Systems)
                 {
                     yield return element;
                 }

@@ -16,6 +16,7 @@ namespace torneTec.SystemDesk.Entities.Simulations
             this.SimulationGroups = new EntityList<SimulationGroup>(this);
             this.VariableFolders = new EntityList<VariableFolder>(this);
             this.Results = new EntityList<Result>(this);
+            this.Vpus = new EntityList<Vpu>(this);
         }
 
         public EntityList<Simulation> Simulations { get; private set; }
@@ -26,6 +27,8 @@ namespace torneTec.SystemDesk.Entities.Simulations
 
         public EntityList<Result> Results { get; private set; }
 
+        public EntityList<Vpu> Vpus { get; private set; }
+
         public override IEnumerable<BaseElement> Children
         {
             get
@@ -33,6 +36,7 @@ namespace torneTec.SystemDesk.Entities.Simulations
                 return this.Simulations.Cast<BaseElement>()
                     .Concat(this.SimulationGroups)
                     .Concat(this.VariableFolders)
+                    .Concat(this.Vpus)
                     .Concat(this.Results);
             }
         }

@@ -65,8 +65,9 @@ namespace torneTec.SystemDesk.Components.DialogManager.ExportedTypes
         }
 
         /// <summary>
-        /// Creates and initialises the dialog of an entity without showing it. Returns null when
-        /// there is none, or when the dialog refuses to open: then refusal holds its message.
+        /// Creates and initialises the dialog of an entity without showing it; an entity without a
+        /// dialog of its own gets the plain property view. Returns null when the dialog refuses
+        /// to open: then refusal holds its message.
         /// </summary>
         public Form CreateDialog(object entity, out RawMessage refusal)
         {
@@ -74,7 +75,7 @@ namespace torneTec.SystemDesk.Components.DialogManager.ExportedTypes
             Type dialogType = FindDialogType(entity);
             if (dialogType == null)
             {
-                return null;
+                return entity is BaseElement ? this.CreatePropertyView((BaseElement)entity) : null;
             }
 
             Form dialog = (Form)Activator.CreateInstance(dialogType);
@@ -115,6 +116,19 @@ namespace torneTec.SystemDesk.Components.DialogManager.ExportedTypes
             }
 
             return dialog;
+        }
+
+        private Form CreatePropertyView(BaseElement entity)
+        {
+            EntityPropertyView propertyView = new EntityPropertyView(entity);
+            propertyView.Applied += (sender, e) =>
+            {
+                if (this.EntityApplied != null)
+                {
+                    this.EntityApplied(entity, e);
+                }
+            };
+            return propertyView;
         }
 
         private static Type FindDialogType(object entity)

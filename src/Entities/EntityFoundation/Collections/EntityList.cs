@@ -15,6 +15,21 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Collections
             this.owner = owner;
         }
 
+        /// <summary>
+        /// A new list for another owner holding dialog copies of these items, so that changes of
+        /// either list or its items do not reach the other.
+        /// </summary>
+        public EntityList<T> CopyFor(BaseElement newOwner)
+        {
+            EntityList<T> copy = new EntityList<T>(newOwner);
+            foreach (T item in this)
+            {
+                copy.Add((T)item.CreateDialogCopy());
+            }
+
+            return copy;
+        }
+
         protected override void InsertItem(int index, T item)
         {
             item.Attach(this.owner, this);

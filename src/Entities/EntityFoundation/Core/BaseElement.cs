@@ -36,6 +36,21 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Core
         }
 
         /// <summary>
+        /// This element and all elements below it.
+        /// </summary>
+        public IEnumerable<BaseElement> Descendants()
+        {
+            yield return this;
+            foreach (BaseElement child in this.Children)
+            {
+                foreach (BaseElement descendant in child.Descendants())
+                {
+                    yield return descendant;
+                }
+            }
+        }
+
+        /// <summary>
         /// Walks the owners up to the project; null when the element is not in a project.
         /// </summary>
         public Project GetProject()

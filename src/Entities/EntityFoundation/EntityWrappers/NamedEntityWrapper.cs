@@ -67,6 +67,15 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.EntityWrappers
         /// <summary>
         /// The window icon; null keeps the dialog's own.
         /// </summary>
+        /// <summary>
+        /// Whether the entity has been deleted while the dialog is open.
+        /// </summary>
+        [Browsable(false)]
+        public bool IsMarkedForDeletion
+        {
+            get { return this.EditableEntity.IsDeleted; }
+        }
+
         [Browsable(false)]
         public virtual Bitmap DialogIcon
         {

@@ -1,0 +1,62 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+
+namespace torneTec.SystemDesk.Components.DialogManager.ExportedTypes
+{
+    /// <summary>
+    /// The plain property view of an entity that has no dialog of its own: a property grid on a
+    /// copy of the entity; OK writes the copy into the entity, Cancel drops it.
+    /// </summary>
+    public class EntityPropertyView : Form
+    {
+        private readonly BaseElement original;
+        private readonly BaseElement copy;
+
+        public EntityPropertyView(BaseElement original)
+        {
+            this.original = original;
+            this.copy = original.CreateDialogCopy();
+            this.Text = original.GetType().Name + " Properties - " + original;
+            this.ClientSize = new Size(420, 360);
+            this.StartPosition = FormStartPosition.CenterParent;
+
+            this.PropertyGrid = new PropertyGrid { Dock = DockStyle.Fill, SelectedObject = this.copy, ToolbarVisible = false };
+            Button okButton = new Button { Name = "okButton", Text = "OK" };
+            Button cancelButton = new Button { Name = "cancelButton", Text = "Cancel", DialogResult = DialogResult.Cancel };
+            FlowLayoutPanel buttonPanel = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, AutoSize = true };
+            buttonPanel.Controls.AddRange(new Control[] { cancelButton, okButton });
+            this.Controls.Add(this.PropertyGrid);
+            this.Controls.Add(buttonPanel);
+            this.AcceptButton = okButton;
+            this.CancelButton = cancelButton;
+            okButton.Click += (sender, e) => this.Accept();
+        }
+
+        /// <summary>
+        /// Raised after the copy has been written into the entity.
+        /// </summary>
+        public event EventHandler Applied;
+
+        /// <summary>
+        /// The grid that edits the copy.
+        /// </summary>
+        public PropertyGrid PropertyGrid { get; private set; }
+
+        /// <summary>
+        /// Writes the copy into the entity and closes with OK.
+        /// </summary>
+        public void Accept()
+        {
+            this.original.CopyValuesFrom(this.copy);
+            if (this.Applied != null)
+            {
+                this.Applied(this, EventArgs.Empty);
+            }
+
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+    }
+}
