@@ -103,6 +103,21 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         /// 
         /// SystemDesk knows which messages should be displayed.
         /// </summary>
+        /// <summary>
+        /// Gives the binding source and the panels the wrapper, once.
+        /// </summary>
+        protected override void SetDataBinding()
+        {
+            if (this.vpuPortEntityWrapper != null && this.vpuPortBindingSource.DataSource != this.vpuPortEntityWrapper)
+            {
+                this.vpuPortBindingSource.DataSource = this.vpuPortEntityWrapper;
+                this.directionPanelControl.DataObject = this.vpuPortEntityWrapper;
+                this.initialValuePanelControl.DataObject = this.vpuPortEntityWrapper;
+                this.arraySizePanelControl.DataObject = this.vpuPortEntityWrapper;
+                this.directionPanelControl.DataChanged += this.ActivateApply;
+            }
+        }
+
         public torneTec.SystemDesk.Core.RawMessage GetDialogMessage
         {
             get

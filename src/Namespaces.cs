@@ -23,3 +23,19 @@ namespace torneTec.SystemDesk.Entities.SoftwareSystems.Presentation
 namespace torneTec.SystemDesk.Entities.SoftwareSystems.CalMeas
 {
 }
+
+namespace torneTec.SystemDesk.Application.RootEntities
+{
+}
+
+namespace torneTec.SystemDesk.Application.RootEntities.Simulation
+{
+}
+
+namespace torneTec.SystemDesk.ArgumentCheckers
+{
+}
+
+namespace torneTec.SystemDesk.Utilities
+{
+}

@@ -196,6 +196,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 					(radioButtonList != null) && radioButtonList.Contains(sender as RadioButton)
 					&& (SelectedIndexChanged != null))
 				SelectedIndexChanged(this, EventArgs.Empty);
+			// A binding to SelectedRadioButtonText writes when this event is raised.
+			if ((sender as RadioButton).Checked && (SelectedRadioButtonTextChanged != null))
+				SelectedRadioButtonTextChanged(this, EventArgs.Empty);
 		}
 
 		#endregion
@@ -205,6 +208,11 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     /// Subscription for index changed event.
     /// </summary>
     public EventHandler SelectedIndexChanged;
+
+    /// <summary>
+    /// Raised when another radio button has been checked.
+    /// </summary>
+    public event EventHandler SelectedRadioButtonTextChanged;
     #endregion
 	}
 }

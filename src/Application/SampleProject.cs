@@ -37,6 +37,11 @@ namespace torneTec.SystemDesk.Application
             vpu.VpuPorts.Add(new VpuPort { Name = "ThrottleIn", Direction = VpuPortDirectionEnum.Input });
             vpu.VpuPorts.Add(new VpuPort { Name = "InjectionOut", Direction = VpuPortDirectionEnum.Output, InitialValue = "1", ArraySize = 4 });
 
+            ExternalVpu externalVpu = new ExternalVpu { Name = "TestBench" };
+            experiment.ExternalVpus.Add(externalVpu);
+            externalVpu.ExternalVpuPorts.Add(new ExternalVpuPort { Name = "LoadOut", Direction = VpuPortDirectionEnum.Output, InitialValue = "0.5" });
+            experiment.Configurations.Add(new Configuration { Name = "Configuration" });
+
             Result result = new Result { Name = "Result of run 1" };
             experiment.Results.Add(result);
             result.Simulations.Add(new Simulation { Name = "Simulation of run 1" });

@@ -17,6 +17,8 @@ namespace torneTec.SystemDesk.Entities.Simulations
             this.VariableFolders = new EntityList<VariableFolder>(this);
             this.Results = new EntityList<Result>(this);
             this.Vpus = new EntityList<Vpu>(this);
+            this.ExternalVpus = new EntityList<ExternalVpu>(this);
+            this.Configurations = new EntityList<Configuration>(this);
         }
 
         public EntityList<Simulation> Simulations { get; private set; }
@@ -29,6 +31,10 @@ namespace torneTec.SystemDesk.Entities.Simulations
 
         public EntityList<Vpu> Vpus { get; private set; }
 
+        public EntityList<ExternalVpu> ExternalVpus { get; private set; }
+
+        public EntityList<Configuration> Configurations { get; private set; }
+
         public override IEnumerable<BaseElement> Children
         {
             get
@@ -37,6 +43,8 @@ namespace torneTec.SystemDesk.Entities.Simulations
                     .Concat(this.SimulationGroups)
                     .Concat(this.VariableFolders)
                     .Concat(this.Vpus)
+                    .Concat(this.ExternalVpus)
+                    .Concat(this.Configurations)
                     .Concat(this.Results);
             }
         }
