@@ -86,6 +86,12 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         /// </summary>
         void Control_BindingComplete(object sender, BindingCompleteEventArgs e)
         {
+            // Only a value pushed by the user is followed up. The ReadValue below completes a
+            // control update, which Mono reports here again without a guard of its own.
+            if (e.BindingCompleteContext != BindingCompleteContext.DataSourceUpdate)
+            {
+                return;
+            }
             if (slopeFloatControl.ReadOnly)
             {
                 slopeFloatControl.DataBindings["NumericValue"].ReadValue();

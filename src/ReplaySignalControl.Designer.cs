@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using torneTec.SystemDesk.Entities.Simulations.EntityWrappers;
 
 namespace torneTec.SystemDesk.Entities.Simulations.Presentation
@@ -84,7 +85,8 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 int[] selectedIndices = constantValueGridButtonControl.View.GetSelectedRows();
                 if (selectedIndices != null && selectedIndices.Length > 0)
                 {
-                    foreach (int rowHandle in selectedIndices)
+                    // From the last row up, so that a deletion does not shift the rows still to go.
+                    foreach (int rowHandle in selectedIndices.OrderByDescending(handle => constantValueGridButtonControl.View.GetDataSourceRowIndex(handle)))
                     {
                         int i = constantValueGridButtonControl.View.GetDataSourceRowIndex(rowHandle);
 

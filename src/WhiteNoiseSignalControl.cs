@@ -3,15 +3,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using torneTec.SystemDesk.Common.Data;
 using torneTec.SystemDesk.DialogFoundation.Controls;
 using torneTec.SystemDesk.DialogFoundation.DialogBase;
 using torneTec.SystemDesk.DialogFoundation.DialogUtilities;
 using torneTec.SystemDesk.Entities.Simulations.EntityWrappers;
-using torneTec.SystemDesk.Entities.EntityFoundation.Converter;
-using torneTec.SystemDesk.Entities.EntityFoundation.InternalInterfaces;
-using torneTec.SystemDesk.ErrorHandling;
-using torneTec.SystemDesk.Localization;
 
 
 namespace torneTec.SystemDesk.Entities.Simulations.Presentation

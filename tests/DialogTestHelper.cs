@@ -91,6 +91,14 @@ namespace Simulations.Presentation.Tests
             System.Windows.Forms.Application.DoEvents();
         }
 
+        /// <summary>
+        /// Lets the dialog process what its controls have posted, such as refreshed bindings.
+        /// </summary>
+        public static void Pump()
+        {
+            System.Windows.Forms.Application.DoEvents();
+        }
+
         public static void Apply(GeneralAdvancedTabDialog dialog)
         {
             dialog.OnButtonApplyClicked(dialog, EventArgs.Empty);

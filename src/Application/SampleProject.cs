@@ -1,6 +1,7 @@
 using torneTec.SystemDesk.Entities.EcuConfigurations;
 using torneTec.SystemDesk.Entities.Projects;
 using torneTec.SystemDesk.Entities.Simulations;
+using torneTec.SystemDesk.Entities.Simulations.Signals;
 using torneTec.SystemDesk.Entities.SoftwareSystems.Implementation;
 using torneTec.SystemDesk.Entities.Systems;
 
@@ -21,7 +22,16 @@ namespace torneTec.SystemDesk.Application
             simulationSystem.Experiments.Add(experiment);
             experiment.Simulations.Add(new Simulation { Name = "Simulation" });
             experiment.SimulationGroups.Add(new SimulationGroup { Name = "Simulation group" });
-            experiment.VariableFolders.Add(new VariableFolder { Name = "Variables" });
+            VariableFolder variables = new VariableFolder { Name = "Variables" };
+            experiment.VariableFolders.Add(variables);
+            SignalGenerator throttleRamp = new SignalGenerator
+            {
+                Name = "ThrottleRamp",
+                StopTime = 20,
+                SignalParam = new RampSignal { FirstValue = 0, LastValue = 80, Duration = 8, Slope = 10 },
+            };
+            variables.SignalGenerators.Add(throttleRamp);
+            variables.StimulusVariables.Add(new StimulusVariable { Name = "ThrottlePosition", SignalGenerator = throttleRamp });
 
             SystemValue system = new SystemValue { Name = "Vehicle system" };
             project.Systems.Add(system);

@@ -53,7 +53,7 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
         {
             bool isChanged = newValue != this.value;
             this.value = newValue;
-            if (showValue)
+            if (showValue && isChanged)
             {
                 this.ShowValue();
             }

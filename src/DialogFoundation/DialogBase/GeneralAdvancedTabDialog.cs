@@ -27,7 +27,7 @@ namespace torneTec.SystemDesk.DialogFoundation.DialogBase
 
         public GeneralAdvancedTabDialog()
         {
-            this.ClientSize = new Size(542, 446);
+            this.ClientSize = new Size(542, 416);
             this.panelMain = new Panel { Name = "panelMain", Dock = DockStyle.Fill };
             this.panelContents = new Panel { Name = "panelContents", Dock = DockStyle.Fill };
             this.tabControlInternal = new TabControl { Name = "tabControlInternal", Dock = DockStyle.Fill };
@@ -77,6 +77,21 @@ namespace torneTec.SystemDesk.DialogFoundation.DialogBase
             this.AcceptButton = this.ButtonAccept;
             this.CancelButton = this.ButtonCancel;
             this.KeyPreview = true;
+
+            // The pages get their size before derived dialogs place anchored controls on them;
+            // Mono sizes them only when the tab control is shown, which would stretch those
+            // controls by the difference.
+            this.PerformLayout();
+            Rectangle pageArea = this.tabControlInternal.DisplayRectangle;
+            if (!this.tabControlInternal.IsHandleCreated)
+            {
+                // Without a window yet, the area leaves out the row of page tabs.
+                int tabRowHeight = this.Font.Height + 4;
+                pageArea = new Rectangle(pageArea.X, pageArea.Y + tabRowHeight, pageArea.Width, pageArea.Height - tabRowHeight);
+            }
+
+            this.tabPageGeneral.Bounds = pageArea;
+            this.tabPageAttachments.Bounds = pageArea;
         }
 
         /// <summary>

@@ -1,9 +1,13 @@
 namespace torneTec.SystemDesk.Entities.Simulations
 {
     /// <summary>
-    /// A variable that a signal generator drives during a simulation.
+    /// A variable whose values a signal generator produces during the simulation.
     /// </summary>
     public class StimulusVariable : MeasCalStimVariableBase
     {
+        /// <summary>
+        /// The generator of the variable's values, one of its folder's; null when there is none.
+        /// </summary>
+        public SignalGenerator SignalGenerator { get; set; }
     }
 }
