@@ -39,7 +39,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         {
             this.Path = path;
             this.InnerPath = innerPath;
-            this.StructElement = null;
+            this.StructElement = structElement;
             // This must run before the name is built, because the setter derives ArrayWidth and
             // line 53 reads it.
             this.DataTypeValue = dataTypeValue;

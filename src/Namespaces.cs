@@ -20,10 +20,6 @@ namespace torneTec.SystemDesk.Entities.SoftwareSystems.Presentation
 {
 }
 
-namespace torneTec.SystemDesk.Entities.SoftwareSystems.CalMeas
-{
-}
-
 namespace torneTec.SystemDesk.Application.RootEntities
 {
 }

@@ -16,7 +16,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Telerik.OpenAccess;
 
 
 namespace torneTec.SystemDesk.Entities.Simulations.Presentation
@@ -94,6 +93,36 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 			// created there reads it to find the preselected member.
 			selectedComplexTypeMemberName = preselectComplexTypeName;			
 			InitDataTypeView(dataTypeValue, hideArrayMembers);
+		}
+
+		/// <summary>
+		/// Opened through the dialog manager with a variable's container, the dialog shows the
+		/// variable's type with its member preselected, and OK gives the variable the chosen member.
+		/// </summary>
+		public override object DataObject
+		{
+			get
+			{
+				return base.DataObject;
+			}
+			set
+			{
+				base.DataObject = value;
+				SimulationVariableComplexMemberNameContainer container = value as SimulationVariableComplexMemberNameContainer;
+				DataTypeValue dataTypeValue;
+				if (container != null && container.Variable.TryGetDataType(out dataTypeValue))
+				{
+					selectedComplexTypeMemberName = container.Variable.ComplexTypeMemberName;
+					InitDataTypeView(dataTypeValue, container.Variable is Calibratable);
+					FormClosed += (sender, e) =>
+					{
+						if (DialogResult == DialogResult.OK)
+						{
+							container.Variable.ComplexTypeMemberName = selectedComplexTypeMemberName;
+						}
+					};
+				}
+			}
 		}
 
 		public string SelectedComplexTypeMemeberName

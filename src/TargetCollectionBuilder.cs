@@ -4,13 +4,11 @@ using torneTec.SystemDesk.Entities.EcuConfigurations;
 using torneTec.SystemDesk.Entities.Simulations.Utilities;
 using torneTec.SystemDesk.Entities.SoftwareSystems.CalMeas;
 using torneTec.SystemDesk.Entities.SoftwareSystems.Datatype;
-using torneTec.SystemDesk.Entities.SoftwareSystems.EcuComposition;
 using torneTec.SystemDesk.Entities.SoftwareSystems.Interface;
 using torneTec.SystemDesk.Entities.SoftwareSystems.InterfaceElements;
 using torneTec.SystemDesk.Entities.SoftwareSystems.InternalBehaviour;
 using torneTec.SystemDesk.Entities.SoftwareSystems.Port;
 using torneTec.SystemDesk.Entities.SoftwareSystems.SoftwareComponent;
-using torneTec.SystemDesk.Entities.SoftwareSystems.Variables;
 using System;
 using System.Collections.Generic;
 
@@ -609,7 +607,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         // added before their parents, so the deepest matching member is found first; e.g. with
         // preselection "a.b", member "a.b" is picked before "a", and the root's empty path matches
         // only if nothing else did.
-        if (elements.BestFitPreselected == null && elements.PreselectComplexMemberPath.Length >= tcmi.Path.Length && elements.PreselectComplexMemberPath.StartsWith(tcmi.Path))
+        if (elements.BestFitPreselected == null && IsPathPrefix(tcmi.Path, elements.PreselectComplexMemberPath))
           elements.BestFitPreselected = tcmi;
 
         elements.Add(tcmi);
@@ -650,7 +648,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
           }
 
           TargetComplexMemberItem tcmi = new TargetComplexMemberItem(structElement, path, innerPath, dataType);
-          if (elements.BestFitPreselected == null && elements.PreselectComplexMemberPath.Length >= tcmi.Path.Length && elements.PreselectComplexMemberPath.StartsWith(tcmi.Path))
+          if (elements.BestFitPreselected == null && IsPathPrefix(tcmi.Path, elements.PreselectComplexMemberPath))
             elements.BestFitPreselected = tcmi;
 
           elements.Add(tcmi);
@@ -658,6 +656,16 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
       }
     }
     #endregion
+
+    /// <summary>
+    /// Whether a member path leads to the preselected member or to one of its parents: the
+    /// preselected path starts with it and goes on, if at all, with a member or an index.
+    /// </summary>
+    private static bool IsPathPrefix(string path, string preselectedPath)
+    {
+      return preselectedPath.StartsWith(path)
+        && (path.Length == 0 || preselectedPath.Length == path.Length || preselectedPath[path.Length] == '.' || preselectedPath[path.Length] == '[');
+    }
 
     #region FindBsw..()
     /// <summary>

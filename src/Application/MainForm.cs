@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
@@ -5,12 +6,15 @@ using System.Windows.Forms;
 using torneTec.SystemDesk.Components.DialogManager.ExportedTypes;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.Projects;
+using torneTec.SystemDesk.Entities.Simulations;
+using torneTec.SystemDesk.Entities.Simulations.Utilities;
 
 namespace torneTec.SystemDesk.Application
 {
     /// <summary>
     /// The main window: the model as a tree, the selected entity in a property grid. Double-click
-    /// or Enter on a node opens the entity's dialog.
+    /// or Enter on a node opens the entity's dialog; the context menu of a variable folder or a
+    /// VPU adds variables or ports from the software.
     /// </summary>
     public class MainForm : Form
     {
@@ -73,6 +77,36 @@ namespace torneTec.SystemDesk.Application
             this.propertyGrid.Refresh();
         }
 
+        /// <summary>
+        /// The menu that adds variables from the software to a folder, or ports to a VPU; null
+        /// for other entities.
+        /// </summary>
+        private ContextMenuStrip CreateAddMenu(BaseElement element)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            if (element is VariableFolder)
+            {
+                this.AddMenuItem(menu, "Add measurements...", (SimulationBase)element, typeof(Measurement));
+                this.AddMenuItem(menu, "Add stimulus variables...", (SimulationBase)element, typeof(StimulusVariable));
+                this.AddMenuItem(menu, "Add calibration parameters...", (SimulationBase)element, typeof(Calibratable));
+            }
+            else if (element is Vpu)
+            {
+                this.AddMenuItem(menu, "Add VPU ports...", (SimulationBase)element, typeof(VpuPort));
+            }
+
+            return menu.Items.Count > 0 ? menu : null;
+        }
+
+        private void AddMenuItem(ContextMenuStrip menu, string text, SimulationBase element, Type requestedType)
+        {
+            menu.Items.Add(text, null, (sender, e) =>
+            {
+                this.dialogManager.ShowDialog(new AddSimulationVariableContainer(element, requestedType), this);
+                this.RefreshTree();
+            });
+        }
+
         private void UpdateNode(TreeNode node)
         {
             BaseElement element = (BaseElement)node.Tag;
@@ -93,7 +127,7 @@ namespace torneTec.SystemDesk.Application
                 TreeNode childNode = node.Nodes.Cast<TreeNode>().FirstOrDefault(candidate => candidate.Tag == children[index]);
                 if (childNode == null)
                 {
-                    childNode = new TreeNode { Tag = children[index] };
+                    childNode = new TreeNode { Tag = children[index], ContextMenuStrip = this.CreateAddMenu(children[index]) };
                     node.Nodes.Insert(index, childNode);
                 }
                 else if (childNode.Index != index)

@@ -8,6 +8,7 @@ namespace torneTec.SystemDesk.DialogFoundation.DialogBase
     public class BaseDialog : Form
     {
         private object dataObject;
+        private bool isActivated;
 
         public BaseDialog()
         {
@@ -30,6 +31,25 @@ namespace torneTec.SystemDesk.DialogFoundation.DialogBase
         public virtual bool IsValid
         {
             get { return true; }
+        }
+
+        protected override void OnActivated(System.EventArgs e)
+        {
+            this.isActivated = true;
+            base.OnActivated(e);
+        }
+
+        /// <summary>
+        /// A dialog that no window manager activates (Mono on a bare X display) is treated as
+        /// activated once it is shown.
+        /// </summary>
+        protected override void OnShown(System.EventArgs e)
+        {
+            base.OnShown(e);
+            if (!this.isActivated)
+            {
+                this.OnActivated(e);
+            }
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml;
 
 namespace torneTec.SystemDesk.DialogFoundation.DialogUtilities
@@ -6,7 +7,8 @@ namespace torneTec.SystemDesk.DialogFoundation.DialogUtilities
     /// <summary>
     /// Builds the XML document behind a filtered tree: one XML element per tree node, holding the
     /// attributes that the XPath filters test, and mapped to the element it stands for. A parent
-    /// may be added after its children: the path creates it, and it gets its element later.
+    /// may be added after its children: the path creates it, and it gets its element later. An
+    /// element added twice at one place has one node.
     /// </summary>
     public class XmlDocBuilder
     {
@@ -31,10 +33,10 @@ namespace torneTec.SystemDesk.DialogFoundation.DialogUtilities
             XmlElement parentNode = this.Document.DocumentElement;
             foreach (string segment in parent.Segments)
             {
-                parentNode = this.FindChild(parentNode, segment, false) ?? this.AppendChild(parentNode, segment);
+                parentNode = this.FindNamedChild(parentNode, segment) ?? this.AppendChild(parentNode, segment);
             }
 
-            XmlElement node = this.FindChild(parentNode, name, true) ?? this.AppendChild(parentNode, name);
+            XmlElement node = this.FindChild(parentNode, name, element) ?? this.AppendChild(parentNode, name);
             if (attributes != null)
             {
                 foreach (KeyValuePair<string, string> attribute in attributes)
@@ -60,19 +62,18 @@ namespace torneTec.SystemDesk.DialogFoundation.DialogUtilities
             return this.elements.TryGetValue(node, out element) ? element : null;
         }
 
-        private XmlElement FindChild(XmlElement parentNode, string name, bool withoutElementOnly)
+        /// <summary>
+        /// The child of that name that stands for no element yet, or for this very element.
+        /// </summary>
+        private XmlElement FindChild(XmlElement parentNode, string name, object element)
         {
-            foreach (XmlNode child in parentNode.ChildNodes)
-            {
-                XmlElement childElement = child as XmlElement;
-                if (childElement != null && childElement.GetAttribute(NameAttribute) == name
-                    && (!withoutElementOnly || !this.elements.ContainsKey(childElement)))
-                {
-                    return childElement;
-                }
-            }
+            return parentNode.ChildNodes.OfType<XmlElement>().FirstOrDefault(
+                child => child.GetAttribute(NameAttribute) == name && (!this.elements.ContainsKey(child) || this.elements[child] == element));
+        }
 
-            return null;
+        private XmlElement FindNamedChild(XmlElement parentNode, string name)
+        {
+            return parentNode.ChildNodes.OfType<XmlElement>().FirstOrDefault(child => child.GetAttribute(NameAttribute) == name);
         }
 
         private XmlElement AppendChild(XmlElement parentNode, string name)

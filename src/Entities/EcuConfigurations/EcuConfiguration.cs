@@ -1,3 +1,4 @@
+using torneTec.SystemDesk.Entities.EntityFoundation.Collections;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.Entities.EcuConfigurations
@@ -7,5 +8,11 @@ namespace torneTec.SystemDesk.Entities.EcuConfigurations
     /// </summary>
     public class EcuConfiguration : NamedEntity
     {
+        public EcuConfiguration()
+        {
+            this.BswConnections = new EntityList<BswConnection>(this);
+        }
+
+        public IEntityList<BswConnection> BswConnections { get; private set; }
     }
 }

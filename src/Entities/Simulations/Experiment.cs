@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using torneTec.SystemDesk.Entities.EntityFoundation.Collections;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+using torneTec.SystemDesk.Entities.Systems;
 
 namespace torneTec.SystemDesk.Entities.Simulations
 {
@@ -34,6 +35,18 @@ namespace torneTec.SystemDesk.Entities.Simulations
         public EntityList<ExternalVpu> ExternalVpus { get; private set; }
 
         public EntityList<Configuration> Configurations { get; private set; }
+
+        /// <summary>
+        /// The system the experiment's simulation system simulates.
+        /// </summary>
+        public SystemValue OwnerSystemValue
+        {
+            get
+            {
+                SimulationSystem simulationSystem = this.Owner as SimulationSystem;
+                return simulationSystem == null ? null : simulationSystem.SystemValue;
+            }
+        }
 
         public override IEnumerable<BaseElement> Children
         {

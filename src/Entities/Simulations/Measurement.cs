@@ -1,9 +1,16 @@
 namespace torneTec.SystemDesk.Entities.Simulations
 {
     /// <summary>
-    /// A variable whose value is recorded during a simulation.
+    /// A variable whose values are recorded during the simulation.
     /// </summary>
     public class Measurement : MeasCalStimVariableBase
     {
+        /// <summary>
+        /// A new measurement for a folder, not yet added to it.
+        /// </summary>
+        public static Measurement CreateNew(VariableFolder folder)
+        {
+            return new Measurement { Name = "Measurement" };
+        }
     }
 }

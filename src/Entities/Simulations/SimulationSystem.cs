@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using torneTec.SystemDesk.Entities.EntityFoundation.Collections;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+using torneTec.SystemDesk.Entities.Systems;
 
 namespace torneTec.SystemDesk.Entities.Simulations
 {
@@ -15,6 +16,11 @@ namespace torneTec.SystemDesk.Entities.Simulations
         }
 
         public EntityList<Experiment> Experiments { get; private set; }
+
+        /// <summary>
+        /// The system whose software the experiments simulate.
+        /// </summary>
+        public SystemValue SystemValue { get; set; }
 
         public override IEnumerable<BaseElement> Children
         {

@@ -2,6 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using torneTec.SystemDesk.Entities.EntityFoundation.Collections;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+using torneTec.SystemDesk.Entities.SoftwareSystems.InterfaceElements;
+using torneTec.SystemDesk.Entities.SoftwareSystems.InternalBehaviour;
+using torneTec.SystemDesk.Entities.SoftwareSystems.SoftwareComponent;
 
 namespace torneTec.SystemDesk.Entities.Simulations
 {
@@ -26,6 +29,62 @@ namespace torneTec.SystemDesk.Entities.Simulations
 
         public EntityList<SignalGenerator> SignalGenerators { get; private set; }
 
+        public Measurement AddMeasurement()
+        {
+            return Add(this.Measurements, Measurement.CreateNew(this), null);
+        }
+
+        public Measurement AddMeasurement(DataElementValue dataElement)
+        {
+            return Add(this.Measurements, Measurement.CreateNew(this), dataElement);
+        }
+
+        public Measurement AddMeasurement(OperationArgumentValue argument)
+        {
+            return Add(this.Measurements, Measurement.CreateNew(this), argument);
+        }
+
+        /// <summary>
+        /// Measures an inter-runnable variable of the given component.
+        /// </summary>
+        public Measurement AddMeasurement(InterRunnableVariableValue interRunnableVariable, AtomicSoftwareComponentValue component)
+        {
+            return Add(this.Measurements, Measurement.CreateNew(this), interRunnableVariable);
+        }
+
+        public StimulusVariable AddStimulusVariable()
+        {
+            return Add(this.StimulusVariables, StimulusVariable.CreateNew(this), null);
+        }
+
+        public StimulusVariable AddStimulusVariable(DataElementValue dataElement)
+        {
+            return Add(this.StimulusVariables, StimulusVariable.CreateNew(this), dataElement);
+        }
+
+        public StimulusVariable AddStimulusVariable(OperationArgumentValue argument)
+        {
+            return Add(this.StimulusVariables, StimulusVariable.CreateNew(this), argument);
+        }
+
+        public Calibratable AddCalibratable()
+        {
+            return Add(this.Calibratables, Calibratable.CreateNew(this), null);
+        }
+
+        public Calibratable AddCalibratable(CalibrationElementValue calibrationElement)
+        {
+            return Add(this.Calibratables, Calibratable.CreateNew(this), calibrationElement);
+        }
+
+        /// <summary>
+        /// Calibrates a calibration parameter of the given component.
+        /// </summary>
+        public Calibratable AddCalibratable(IBCalibrationParameterValue calibrationParameter, AtomicSoftwareComponentValue component)
+        {
+            return Add(this.Calibratables, Calibratable.CreateNew(this), calibrationParameter);
+        }
+
         public override IEnumerable<BaseElement> Children
         {
             get
@@ -35,6 +94,21 @@ namespace torneTec.SystemDesk.Entities.Simulations
                     .Concat(this.Calibratables)
                     .Concat(this.SignalGenerators);
             }
+        }
+
+        /// <summary>
+        /// Adds a variable to the folder, named after the element it stands for and linked to it.
+        /// </summary>
+        private static T Add<T>(EntityList<T> list, T variable, NamedEntity source) where T : MeasCalStimVariableBase
+        {
+            if (source != null)
+            {
+                variable.Name = source.Name;
+                variable.SwaElement = source;
+            }
+
+            list.Add(variable);
+            return variable;
         }
     }
 }

@@ -3,7 +3,9 @@ using System.Linq;
 using torneTec.SystemDesk.Entities.EcuConfigurations;
 using torneTec.SystemDesk.Entities.EntityFoundation.Collections;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+using torneTec.SystemDesk.Entities.SoftwareSystems.Datatype;
 using torneTec.SystemDesk.Entities.SoftwareSystems.Implementation;
+using torneTec.SystemDesk.Entities.SoftwareSystems.InterfaceElements;
 using torneTec.SystemDesk.Platforms.Description;
 
 namespace torneTec.SystemDesk.Entities.Simulations
@@ -78,9 +80,57 @@ namespace torneTec.SystemDesk.Entities.Simulations
             get { return this.VpuPorts.Cast<BaseElement>(); }
         }
 
+        /// <summary>
+        /// Adds a raw port, linked to no element.
+        /// </summary>
+        public VpuPort AddVpuPort()
+        {
+            VpuPort port = VpuPort.CreateNew(this);
+            this.VpuPorts.Add(port);
+            return port;
+        }
+
+        /// <summary>
+        /// Adds a port for a data element, of the element's merged type: an input for an element
+        /// the software requires, an output for one it provides. Fails, adding nothing, when the
+        /// type cannot be merged.
+        /// </summary>
+        public ElementCheckResult AddVpuPort(DataElementValue dataElement, out VpuPort port)
+        {
+            port = null;
+            ElementCheckResult result = dataElement.CheckGetMergedDataType();
+            if (result)
+            {
+                DataTypeValue dataType = dataElement.GetMergedDataType();
+                port = this.AddVpuPort(dataElement, dataType, dataElement.IsProvided ? VpuPortDirectionEnum.Output : VpuPortDirectionEnum.Input);
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Adds an input port for an operation argument.
+        /// </summary>
+        public ElementCheckResult AddVpuPort(OperationArgumentValue argument, out VpuPort port)
+        {
+            port = this.AddVpuPort(argument, argument.DataType, VpuPortDirectionEnum.Input);
+            return ElementCheckResult.Empty;
+        }
+
         protected override void CopyOwnedValues()
         {
             this.CodeDescriptors = this.CodeDescriptors.CopyFor(this);
+        }
+
+        private VpuPort AddVpuPort(NamedEntity element, DataTypeValue dataType, VpuPortDirectionEnum direction)
+        {
+            VpuPort port = VpuPort.CreateNew(this);
+            port.Name = element.Name;
+            port.SwaElement = element;
+            port.Direction = direction;
+            port.ArraySize = dataType == null ? null : dataType.ArrayWidth;
+            this.VpuPorts.Add(port);
+            return port;
         }
     }
 }

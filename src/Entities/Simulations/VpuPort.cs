@@ -34,5 +34,13 @@ namespace torneTec.SystemDesk.Entities.Simulations
         {
             get { return this.SwaElement == null; }
         }
+
+        /// <summary>
+        /// A new port for a VPU, not yet added to it.
+        /// </summary>
+        public static VpuPort CreateNew(Vpu vpu)
+        {
+            return new VpuPort { Name = "VpuPort" };
+        }
     }
 }

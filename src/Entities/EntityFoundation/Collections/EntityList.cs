@@ -6,7 +6,7 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Collections
     /// <summary>
     /// A list of child entities: an added entity gets the list's owner as its Owner.
     /// </summary>
-    public class EntityList<T> : Collection<T> where T : BaseElement
+    public class EntityList<T> : Collection<T>, IEntityList<T> where T : BaseElement
     {
         private readonly BaseElement owner;
 

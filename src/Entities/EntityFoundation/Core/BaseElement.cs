@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
+using torneTec.SystemDesk.Components.Pool;
 using torneTec.SystemDesk.Entities.Projects;
 
 namespace torneTec.SystemDesk.Entities.EntityFoundation.Core
@@ -12,7 +13,17 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Core
     /// </summary>
     public class BaseElement : IBaseElement
     {
+        private static readonly EntityPool EntityPool = new EntityPool();
+
         private IList containingList;
+
+        /// <summary>
+        /// The store that answers the predefined queries.
+        /// </summary>
+        public static EntityPool Pool
+        {
+            get { return EntityPool; }
+        }
 
         /// <summary>
         /// The element that holds this one in one of its lists, or null for a root.
@@ -120,6 +131,19 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Core
         /// </summary>
         protected virtual void CopyOwnedValues()
         {
+        }
+
+        /// <summary>
+        /// Makes this element the owner of a child it holds outside a list, and returns the child.
+        /// </summary>
+        protected T Own<T>(T child) where T : BaseElement
+        {
+            if (child != null)
+            {
+                child.Attach(this, null);
+            }
+
+            return child;
         }
 
         internal void Attach(BaseElement owner, IList list)

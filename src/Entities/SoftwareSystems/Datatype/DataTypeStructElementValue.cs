@@ -12,19 +12,8 @@ namespace torneTec.SystemDesk.Entities.SoftwareSystems.Datatype
 
         public DataTypeValue DataType
         {
-            get
-            {
-                return this.dataType;
-            }
-
-            set
-            {
-                this.dataType = value;
-                if (value != null)
-                {
-                    value.Attach(this, null);
-                }
-            }
+            get { return this.dataType; }
+            set { this.dataType = this.Own(value); }
         }
 
         public override IEnumerable<BaseElement> Children
@@ -35,6 +24,14 @@ namespace torneTec.SystemDesk.Entities.SoftwareSystems.Datatype
                 {
                     yield return this.dataType;
                 }
+            }
+        }
+
+        protected override void CopyOwnedValues()
+        {
+            if (this.dataType != null)
+            {
+                this.dataType = this.Own((DataTypeValue)this.dataType.CreateDialogCopy());
             }
         }
     }
