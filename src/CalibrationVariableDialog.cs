@@ -98,6 +98,39 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             }
         }
 
+        /// <summary>
+        /// Gives the binding source and the panels the wrapper; the panel events are wired once.
+        /// </summary>
+        protected override void SetDataBinding()
+        {
+            if (this.calibrationVariableEntityWrapper == null)
+            {
+                return;
+            }
+
+            bool isFirstBinding = this.calibrationVariableBindingSource.DataSource == null;
+            this.calibrationVariableBindingSource.DataSource = this.calibrationVariableEntityWrapper;
+            this.originPanelControl.DataObject = this.calibrationVariableEntityWrapper;
+            this.targetPanelControl.DataObject = this.calibrationVariableEntityWrapper;
+            this.constantValuesPanelControl.DataObject = this.calibrationVariableEntityWrapper;
+            this.getAndSetPanelControl.DataObject = this.calibrationVariableEntityWrapper;
+            this.dataTypePanelControl.DataObject = this.calibrationVariableEntityWrapper;
+            this.complexMemberPanelControl.DataObject = this.calibrationVariableEntityWrapper;
+            if (isFirstBinding)
+            {
+                this.originPanelControl.OriginEditClicked += this.OriginPanelControl_OriginEditClicked;
+                this.getAndSetPanelControl.GetButtonClicked += this.GetAndSetPanelControl_GetClicked;
+                this.getAndSetPanelControl.SetButtonClicked += this.GetAndSetPanelControl_SetClicked;
+                this.constantValuesPanelControl.PhysicalValueEditClicked += this.ConstantValuesPanelControl_PhysicalEditClicked;
+                this.constantValuesPanelControl.InternalValueEditClicked += this.ConstantValuesPanelControl_InternalEditClicked;
+                this.dataTypePanelControl.DataTypeEditClicked += this.DataTypePanelControl_DataTypeEditClicked;
+                this.dataTypePanelControl.DataTypeSelectFromLibraryClicked += this.DataTypePanelControl_DataTypeSelectFromLibraryClicked;
+                this.dataTypePanelControl.DataTypeDeleteClicked += this.DataTypePanelControl_DataTypeDeleteClicked;
+                this.complexMemberPanelControl.MemberNameEditClicked += this.ComplexMemberPanelControl_MemberNameEditClicked;
+                this.targetPanelControl.DataChanged += this.ActivateApply;
+            }
+        }
+
         #endregion Base Class Overrides
 
         #region Properties

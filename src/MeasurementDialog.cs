@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using torneTec.SystemDesk.Components;
-using torneTec.SystemDesk.Components.DialogManagement;
 using torneTec.SystemDesk.ComponentFoundation;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.EntityWrappers;
@@ -105,6 +104,37 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 editableEntity = null;
             }
 
+        }
+
+        /// <summary>
+        /// Gives the binding source and the panels the wrapper; the panel events are wired once.
+        /// </summary>
+        protected override void SetDataBinding()
+        {
+            if (measurementEntityWrapper == null)
+            {
+                return;
+            }
+
+            bool isFirstBinding = measurementBindingSource.DataSource == null;
+            measurementBindingSource.DataSource = measurementEntityWrapper;
+            originPanelControl.DataObject = measurementEntityWrapper;
+            targetPanelControl.DataObject = measurementEntityWrapper;
+            rasterPanelControl.DataObject = measurementEntityWrapper;
+            valuePanelControl.DataObject = measurementEntityWrapper;
+            dataTypePanelControl.DataObject = measurementEntityWrapper;
+            complexMemberPanelControl.DataObject = measurementEntityWrapper;
+            if (isFirstBinding)
+            {
+                targetPanelControl.DataChanged += TargetPanelControl_DataChanged;
+                originPanelControl.OriginEditClicked += OriginPanelControl_OriginEditClicked;
+                dataTypePanelControl.DataTypeEditClicked += DataTypePanelControl_DataTypeEditClicked;
+                dataTypePanelControl.DataTypeSelectFromLibraryClicked += DataTypePanelControl_DataTypeSelectFromLibraryClicked;
+                dataTypePanelControl.DataTypeDeleteClicked += DataTypePanelControl_DataTypeDeleteClicked;
+                complexMemberPanelControl.MemberNameEditClicked += ComplexMemberPanelControl_MemberNameEditClicked;
+                targetPanelControl.DataChanged += ActivateApply;
+                rasterPanelControl.DataChanged += ActivateApply;
+            }
         }
         #endregion
 

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Xml.XPath;
 using torneTec.SystemDesk.Application.RootEntities;
 using torneTec.SystemDesk.Application.RootEntities.Simulation;
-using torneTec.SystemDesk.Application.RootEntities.Simulation.Measurements;
 using torneTec.SystemDesk.ArgumentCheckers;
 using torneTec.SystemDesk.Components;
 using torneTec.SystemDesk.ComponentFoundation;
@@ -14,7 +13,6 @@ using torneTec.SystemDesk.Entities.Simulations.EntityWrappers;
 using torneTec.SystemDesk.Entities.Simulations.Presentation.Messages;
 using torneTec.SystemDesk.Entities.SoftwareSystems;
 using torneTec.SystemDesk.Utilities;
-using torneTec.SystemDesk.Components.Wizard;
 
 namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 {

@@ -16,10 +16,6 @@ namespace torneTec.SystemDesk.Entities.VirtualHardware.Presentation
 {
 }
 
-namespace torneTec.SystemDesk.Entities.SoftwareSystems.Presentation
-{
-}
-
 namespace torneTec.SystemDesk.Application.RootEntities
 {
 }

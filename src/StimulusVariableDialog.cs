@@ -67,6 +67,37 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 				this.editableEntity = null;
 			}
 		}
+
+		/// <summary>
+		/// Gives the binding source and the panels the wrapper; the panel events are wired once.
+		/// </summary>
+		protected override void SetDataBinding()
+		{
+			if (this.stimulusVariableEntityWrapper == null)
+			{
+				return;
+			}
+
+			bool isFirstBinding = this.stimulusVariableBindingSource.DataSource == null;
+			this.stimulusVariableBindingSource.DataSource = this.stimulusVariableEntityWrapper;
+			this.originPanelControl.DataObject = this.stimulusVariableEntityWrapper;
+			this.targetPanelControl.DataObject = this.stimulusVariableEntityWrapper;
+			this.valuePanelControl.DataObject = this.stimulusVariableEntityWrapper;
+			this.signalGeneratorPanelControl.DataObject = this.stimulusVariableEntityWrapper;
+			this.dataTypePanelControl.DataObject = this.stimulusVariableEntityWrapper;
+			this.complexMemberPanelControl.DataObject = this.stimulusVariableEntityWrapper;
+			if (isFirstBinding)
+			{
+				this.signalGeneratorPanelControl.SignalGeneratorClicked += this.SignalGeneratorPanelControl_SignalGeneratorClicked;
+				this.originPanelControl.OriginEditClicked += this.OriginPanelControl_OriginEditClicked;
+				this.dataTypePanelControl.DataTypeEditClicked += this.DataTypePanelControl_DataTypeEditClicked;
+				this.dataTypePanelControl.DataTypeSelectFromLibraryClicked += this.DataTypePanelControl_DataTypeSelectFromLibraryClicked;
+				this.dataTypePanelControl.DataTypeDeleteClicked += this.DataTypePanelControl_DataTypeDeleteClicked;
+				this.complexMemberPanelControl.MemberNameEditClicked += this.ComplexMemberPanelControl_MemberNameEditClicked;
+				this.targetPanelControl.DataChanged += this.ActivateApply;
+				this.signalGeneratorPanelControl.DataChanged += this.ActivateApply;
+			}
+		}
 		#endregion
 
 		#region Methods defined by IShowDialogMessage interface

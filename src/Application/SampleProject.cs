@@ -13,6 +13,7 @@ using torneTec.SystemDesk.Entities.SoftwareSystems.InterfaceElements;
 using torneTec.SystemDesk.Entities.SoftwareSystems.InternalBehaviour;
 using torneTec.SystemDesk.Entities.SoftwareSystems.Port;
 using torneTec.SystemDesk.Entities.SoftwareSystems.SoftwareComponent;
+using torneTec.SystemDesk.Entities.SoftwareSystems.Variables;
 using torneTec.SystemDesk.Entities.Systems;
 
 namespace torneTec.SystemDesk.Application
@@ -48,20 +49,6 @@ namespace torneTec.SystemDesk.Application
             Ecu ecu = new Ecu { Name = "EngineEcu" };
             system.Ecus.Add(ecu);
             AtomicSoftwareComponentValue throttleController = CreateSoftware(system, ecu);
-            variables.StimulusVariables.Add(new StimulusVariable
-            {
-                Name = "ThrottlePosition",
-                SignalGenerator = throttleRamp,
-                SwaElement = Element<DataElementValue>(throttleController, "Setpoint"),
-            });
-            variables.Measurements.Add(new Measurement
-            {
-                Name = "EngineState",
-                SwaElement = Element<DataElementValue>(throttleController, "State"),
-                ComplexTypeMemberName = "speed",
-            });
-            variables.Calibratables.Add(new Calibratable { Name = "Gain", SwaElement = Element<CalibrationElementValue>(throttleController, "Gain") });
-
             EcuConfiguration ecuConfiguration = new EcuConfiguration { Name = "EngineEcu configuration" };
             ecu.EcuConfigurations.Add(ecuConfiguration);
             ecu.EcuConfigurations.Add(new EcuConfiguration { Name = "EngineEcu test configuration" });
@@ -71,6 +58,29 @@ namespace torneTec.SystemDesk.Application
             vpu.CodeDescriptors.Add(new CodeDescriptor { Name = "engine_control.c", Description = "Generated engine controller." });
             vpu.VpuPorts.Add(new VpuPort { Name = "ThrottleIn", Direction = VpuPortDirectionEnum.Input });
             vpu.VpuPorts.Add(new VpuPort { Name = "InjectionOut", Direction = VpuPortDirectionEnum.Output, InitialValue = "1", ArraySize = 4 });
+            experiment.Rasters.Add(new Raster { Name = "Task10ms", Vpu = vpu });
+            experiment.Rasters.Add(new Raster { Name = "Task100ms", Vpu = vpu });
+            Vpu bodyVpu = new Vpu { Name = "BodyVpu" };
+            experiment.Vpus.Add(bodyVpu);
+            experiment.Rasters.Add(new Raster { Name = "BodyTask", Vpu = bodyVpu });
+
+            StimulusVariable throttlePosition = variables.AddStimulusVariable(Element<DataElementValue>(throttleController, "Setpoint"));
+            throttlePosition.Name = "ThrottlePosition";
+            throttlePosition.SignalGenerator = throttleRamp;
+            throttlePosition.TargetVpu = vpu;
+            throttlePosition.TargetSymbolName = "Rte_ThrottleSetpoint";
+            Measurement engineState = variables.AddMeasurement(Element<DataElementValue>(throttleController, "State"));
+            engineState.Name = "EngineState";
+            engineState.ComplexTypeMemberName = "speed";
+            engineState.TargetVpu = vpu;
+            engineState.Raster = experiment.Rasters[0];
+            Calibratable gain = variables.AddCalibratable(Element<CalibrationElementValue>(throttleController, "Gain"));
+            gain.TargetVpu = vpu;
+            gain.PhysicalValues = new ConstantValue(new[] { 1.5 });
+            gain.InitValues = new ConstantValue(new[] { 1.0 });
+
+            project.ProjectLibrary.DataTypes.Add(new DataType { Name = "Percent", BaseType = BaseTypeEnum.UInt8, Factor = 0.5, MinValue = 0, MaxValue = 100 });
+            project.ProjectLibrary.DataTypes.Add(new DataType { Name = "EngineSpeed", BaseType = BaseTypeEnum.UInt16, Factor = 0.25, MinValue = 0, MaxValue = 8000 });
 
             ExternalVpu externalVpu = new ExternalVpu { Name = "TestBench" };
             experiment.ExternalVpus.Add(externalVpu);
@@ -111,7 +121,9 @@ namespace torneTec.SystemDesk.Application
             throttleController.PortValues.Add(new PortValue { Name = "Diagnosis", InterfaceValue = diagnosis, IsConnected = true });
 
             CalibrationInterfaceValue tuning = new CalibrationInterfaceValue { Name = "TuningInterface", InterfaceMode = InterfaceClass.Provider };
-            tuning.CalibrationElementValues.Add(new CalibrationElementValue { Name = "Gain", CalibrationArrayValue = Values("Float64", BaseTypeEnum.Float64) });
+            CalibrationArrayValue gainValues = Values("GainType", BaseTypeEnum.UInt16);
+            gainValues.DataType.Factor = 0.01;
+            tuning.CalibrationElementValues.Add(new CalibrationElementValue { Name = "Gain", CalibrationArrayValue = gainValues });
             throttleController.PortValues.Add(new PortValue { Name = "Tuning", InterfaceValue = tuning });
 
             InternalBehaviourEntityValue behaviour = new InternalBehaviourEntityValue { Name = "ThrottleBehaviour" };

@@ -88,13 +88,17 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
             this.Items.AddRange(items.Cast<object>().ToArray());
         }
 
+        /// <summary>
+        /// Bindings to Text and SelectedItem write before the SelectedIndexChanged handlers run,
+        /// so that those see the new value.
+        /// </summary>
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            this.isSelectedValueChangedRaised = false;
-            base.OnSelectedIndexChanged(e);
-            if (!this.isSelectedValueChangedRaised)
+            // Mono does not raise TextChanged when a list-only selection changes the text, so a
+            // binding to Text would not write.
+            if (this.Text != this.lastText)
             {
-                this.OnSelectedValueChanged(e);
+                this.OnTextChanged(e);
             }
 
             if (this.SelectedItemChanged != null)
@@ -102,11 +106,11 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
                 this.SelectedItemChanged(this, e);
             }
 
-            // Mono does not raise TextChanged when a list-only selection changes the text, so a
-            // binding to Text would not write.
-            if (this.Text != this.lastText)
+            this.isSelectedValueChangedRaised = false;
+            base.OnSelectedIndexChanged(e);
+            if (!this.isSelectedValueChangedRaised)
             {
-                this.OnTextChanged(e);
+                this.OnSelectedValueChanged(e);
             }
         }
 

@@ -15,12 +15,14 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
         private readonly Button ellipsisButton;
         private readonly Button localElementButton;
         private readonly Button deleteButton;
+        private string buttonCaption;
+        private string localElementCaption;
 
         public TextButtonControl()
         {
             this.textBox = new TextBox { Dock = DockStyle.Fill };
             this.ellipsisButton = new Button { Name = "ellipsisButton", Dock = DockStyle.Right, Width = 28, Text = "..." };
-            this.localElementButton = new Button { Name = "localElementButton", Dock = DockStyle.Right, Width = 28, Visible = false };
+            this.localElementButton = new Button { Name = "localElementButton", Dock = DockStyle.Right, Width = 28, Text = "...", Visible = false };
             this.deleteButton = new Button { Name = "deleteButton", Dock = DockStyle.Right, Width = 28, Text = "X", Visible = false };
             this.Controls.Add(this.textBox);
             this.Controls.Add(this.deleteButton);
@@ -51,22 +53,49 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
 
         public EditorButton ButtonDelete { get; private set; }
 
+        /// <summary>
+        /// The caption of the main button; without one the button shows the glyph of its kind.
+        /// </summary>
         public string ButtonCaption
         {
-            get { return this.ellipsisButton.Text; }
-            set { this.ellipsisButton.Text = value; }
+            get
+            {
+                return this.buttonCaption;
+            }
+
+            set
+            {
+                this.buttonCaption = value;
+                this.ellipsisButton.Text = string.IsNullOrEmpty(value) ? GlyphText(this.ButtonKind) : value;
+            }
         }
 
         public string ButtonLocalElementCaption
         {
-            get { return this.localElementButton.Text; }
-            set { this.localElementButton.Text = value; }
+            get
+            {
+                return this.localElementCaption;
+            }
+
+            set
+            {
+                this.localElementCaption = value;
+                this.localElementButton.Text = string.IsNullOrEmpty(value) ? GlyphText(ButtonPredefines.Ellipsis) : value;
+            }
         }
 
         public ButtonPredefines ButtonKind
         {
-            get { return this.ButtonControl.Kind; }
-            set { this.ButtonControl.Kind = value; }
+            get
+            {
+                return this.ButtonControl.Kind;
+            }
+
+            set
+            {
+                this.ButtonControl.Kind = value;
+                this.ButtonCaption = this.buttonCaption;
+            }
         }
 
         public bool ShowDeleteButton
@@ -106,6 +135,19 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
                 {
                     this.textBox.Text = value;
                 }
+            }
+        }
+
+        private static string GlyphText(ButtonPredefines kind)
+        {
+            switch (kind)
+            {
+                case ButtonPredefines.Ellipsis:
+                    return "...";
+                case ButtonPredefines.Close:
+                    return "X";
+                default:
+                    return string.Empty;
             }
         }
 

@@ -15,12 +15,20 @@ namespace torneTec.SystemDesk.DialogFoundation.DialogUtilities
         /// </summary>
         public static Image GetImage(object element)
         {
-            string typeName = element == null ? string.Empty : element.GetType().Name;
+            return GetImage(element == null ? null : element.GetType());
+        }
+
+        /// <summary>
+        /// The tree image of the elements of a type.
+        /// </summary>
+        public static Image GetImage(System.Type elementType)
+        {
+            string typeName = elementType == null ? string.Empty : elementType.Name;
             Image image;
             if (!Images.TryGetValue(typeName, out image))
             {
                 int hash = typeName.GetHashCode() & 0xFFFFFF;
-                Color color = element == null ? Color.Goldenrod : Color.FromArgb((hash >> 16) & 0xBF, (hash >> 8) & 0xBF, hash & 0xBF);
+                Color color = elementType == null ? Color.Goldenrod : Color.FromArgb((hash >> 16) & 0xBF, (hash >> 8) & 0xBF, hash & 0xBF);
                 Bitmap bitmap = new Bitmap(16, 16);
                 using (Graphics graphics = Graphics.FromImage(bitmap))
                 using (Brush brush = new SolidBrush(color))

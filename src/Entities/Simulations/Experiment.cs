@@ -20,6 +20,7 @@ namespace torneTec.SystemDesk.Entities.Simulations
             this.Vpus = new EntityList<Vpu>(this);
             this.ExternalVpus = new EntityList<ExternalVpu>(this);
             this.Configurations = new EntityList<Configuration>(this);
+            this.Rasters = new EntityList<Raster>(this);
         }
 
         public EntityList<Simulation> Simulations { get; private set; }
@@ -35,6 +36,8 @@ namespace torneTec.SystemDesk.Entities.Simulations
         public EntityList<ExternalVpu> ExternalVpus { get; private set; }
 
         public EntityList<Configuration> Configurations { get; private set; }
+
+        public EntityList<Raster> Rasters { get; private set; }
 
         /// <summary>
         /// The system the experiment's simulation system simulates.
@@ -58,6 +61,7 @@ namespace torneTec.SystemDesk.Entities.Simulations
                     .Concat(this.Vpus)
                     .Concat(this.ExternalVpus)
                     .Concat(this.Configurations)
+                    .Concat(this.Rasters)
                     .Concat(this.Results);
             }
         }

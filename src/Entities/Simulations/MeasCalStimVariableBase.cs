@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.TypedElements;
 using torneTec.SystemDesk.Entities.SoftwareSystems.Datatype;
@@ -6,46 +7,67 @@ namespace torneTec.SystemDesk.Entities.Simulations
 {
     /// <summary>
     /// Base of measurements, stimulus variables and calibratables: a variable of the software
-    /// architecture, or a member of it, observed or changed during a simulation.
+    /// architecture element it stands for, at a symbol of a VPU. Its data type is its own one, or
+    /// else that of its element.
     /// </summary>
     public abstract class MeasCalStimVariableBase : SimulationBase
     {
+        private DataTypeValue dataType;
+
         protected MeasCalStimVariableBase()
         {
             this.ComplexTypeMemberName = string.Empty;
+            this.TargetSymbolName = string.Empty;
         }
 
         /// <summary>
-        /// The element of the software architecture the variable was created from.
+        /// The element of the software architecture the variable stands for.
         /// </summary>
         public BaseElement SwaElement { get; set; }
 
         /// <summary>
-        /// The path of the member inside the data type, e.g. "a.b[3]"; empty for the whole value.
+        /// The member of a struct or array type the variable stands for; empty for the whole
+        /// value.
         /// </summary>
         public string ComplexTypeMemberName { get; set; }
+
+        /// <summary>
+        /// The VPU the variable is read or written on.
+        /// </summary>
+        public Vpu TargetVpu { get; set; }
+
+        public string TargetSymbolName { get; set; }
+
+        /// <summary>
+        /// The variable's own data type; null when it has none or it was deleted.
+        /// </summary>
+        public DataTypeValue DataType
+        {
+            get { return this.dataType != null && !this.dataType.IsDeleted ? this.dataType : null; }
+            set { this.dataType = this.Own(value); }
+        }
 
         public SimulationVariableType SimulationVariableType
         {
             get
             {
-                DataTypeValue dataType;
-                if (!this.TryGetDataType(out dataType))
+                DataTypeValue dataTypeValue;
+                if (!this.TryGetDataType(out dataTypeValue))
                 {
                     return SimulationVariableType.Value;
                 }
 
-                if (dataType.BaseType == BaseTypeEnum.Struct)
+                if (dataTypeValue.BaseType == BaseTypeEnum.Struct)
                 {
                     return SimulationVariableType.Complex;
                 }
 
-                if (dataType.ArrayWidth != null)
+                if (dataTypeValue.ArrayWidth != null)
                 {
                     return SimulationVariableType.Array;
                 }
 
-                switch (dataType.BaseType)
+                switch (dataTypeValue.BaseType)
                 {
                     case BaseTypeEnum.String:
                         return SimulationVariableType.String;
@@ -57,14 +79,31 @@ namespace torneTec.SystemDesk.Entities.Simulations
             }
         }
 
+        public override IEnumerable<BaseElement> Children
+        {
+            get
+            {
+                if (this.DataType != null)
+                {
+                    yield return this.DataType;
+                }
+            }
+        }
+
         /// <summary>
-        /// Gets the data type of the variable, that of its software-architecture element.
+        /// The variable's data type: its own one, or else that of its element.
         /// </summary>
-        public bool TryGetDataType(out DataTypeValue dataType)
+        public bool TryGetDataType(out DataTypeValue dataTypeValue)
         {
             ITypedElement typedElement = this.SwaElement as ITypedElement;
-            dataType = typedElement != null ? typedElement.DataType : null;
-            return dataType != null;
+            dataTypeValue = this.DataType ?? (typedElement != null ? typedElement.DataType : null);
+            return dataTypeValue != null;
+        }
+
+        protected override void CopyOwnedValues()
+        {
+            DataTypeValue ownDataType = this.DataType;
+            this.dataType = ownDataType == null ? null : this.Own((DataTypeValue)ownDataType.CreateDialogCopy());
         }
     }
 }

@@ -6,6 +6,11 @@ namespace torneTec.SystemDesk.Entities.Simulations
     public class Measurement : MeasCalStimVariableBase
     {
         /// <summary>
+        /// The task of the target VPU at which the variable is sampled.
+        /// </summary>
+        public Raster Raster { get; set; }
+
+        /// <summary>
         /// A new measurement for a folder, not yet added to it.
         /// </summary>
         public static Measurement CreateNew(VariableFolder folder)

@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using torneTec.SystemDesk.Entities.EntityFoundation.Collections;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
+using torneTec.SystemDesk.Entities.EntityFoundation.TypedElements;
+using torneTec.SystemDesk.Entities.SoftwareSystems.Datatype;
 using torneTec.SystemDesk.Entities.SoftwareSystems.InterfaceElements;
 using torneTec.SystemDesk.Entities.SoftwareSystems.InternalBehaviour;
 using torneTec.SystemDesk.Entities.SoftwareSystems.SoftwareComponent;
@@ -97,14 +99,21 @@ namespace torneTec.SystemDesk.Entities.Simulations
         }
 
         /// <summary>
-        /// Adds a variable to the folder, named after the element it stands for and linked to it.
+        /// Adds a variable to the folder, named after the element it stands for, linked to it and
+        /// typed with a copy of its type.
         /// </summary>
         private static T Add<T>(EntityList<T> list, T variable, NamedEntity source) where T : MeasCalStimVariableBase
         {
+            ITypedElement typedElement = source as ITypedElement;
             if (source != null)
             {
                 variable.Name = source.Name;
                 variable.SwaElement = source;
+            }
+
+            if (typedElement != null && typedElement.DataType != null)
+            {
+                variable.DataType = (DataTypeValue)typedElement.DataType.CreateDialogCopy();
             }
 
             list.Add(variable);

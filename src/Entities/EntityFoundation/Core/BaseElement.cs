@@ -1,9 +1,11 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using torneTec.SystemDesk.Components.Pool;
+using torneTec.SystemDesk.DialogFoundation.DialogUtilities;
 using torneTec.SystemDesk.Entities.Projects;
 
 namespace torneTec.SystemDesk.Entities.EntityFoundation.Core
@@ -44,6 +46,14 @@ namespace torneTec.SystemDesk.Entities.EntityFoundation.Core
         public virtual IEnumerable<BaseElement> Children
         {
             get { return Enumerable.Empty<BaseElement>(); }
+        }
+
+        /// <summary>
+        /// The image that stands for elements of a type.
+        /// </summary>
+        public static Image DefaultImageOfElement<T>() where T : BaseElement
+        {
+            return CommonHelper.GetImage(typeof(T));
         }
 
         /// <summary>
