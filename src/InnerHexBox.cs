@@ -323,7 +323,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
           byteData[i] = HexToByte(Text[i * 3], Text[i * 3 + 1]);
           if (null != byteChanged)
           {
-            byteChanged(this, new ByteChangedEventArgs(oldByte, byteData[i]));
+            byteChanged(this, new ByteChangedEventArgs(oldByte, byteData[i], (uint)i));
           }
         }
       }
@@ -349,9 +349,11 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         }
         SelectionLength = displayValues.Length;
         // The display text is replaced first, and the bytes are then re-read from it. The order
-        // matters: UpdateByteData parses Text, not the pasted string.
+        // matters: UpdateByteData parses Text, not the pasted string. The range is taken before
+        // the replacement collapses the selection.
+        int pastedStart = SelectionStart;
         SelectedText = displayValues;
-        UpdateByteData(SelectionStart, SelectionLength);
+        UpdateByteData(pastedStart, displayValues.Length);
         if (null != byteSelectionChanged)
         {
           byteSelectionChanged(this, new ByteSelectionChangedEventArgs(ByteSelectionStart, ByteSelectionLength));
@@ -489,14 +491,14 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
           break;
         case Keys.Return:
         case Keys.Down:
-          // The distance between the starts of two lines is one row, so the caret moves by a whole
-          // row while staying in the same column.
-          tempSelectionStart += GetFirstCharIndexFromLine(1) - GetFirstCharIndexFromLine(0);
+          // A row holds NumberColums bytes of three characters each, so the caret moves by a whole
+          // row while staying in the same column; with a single row it stays.
+          tempSelectionStart += NumberColums * 3;
           searchForValidSelection = true;
           alignSelection = true;
           break;
         case Keys.Up:
-          tempSelectionStart -= GetFirstCharIndexFromLine(1) - GetFirstCharIndexFromLine(0);
+          tempSelectionStart -= NumberColums * 3;
           searchForValidSelection = true;
           alignSelection = true;
           break;
@@ -510,11 +512,11 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
           searchForValidSelection = true;
           break;
         case Keys.Down | Keys.Control:
-          tempSelectionStart += GetFirstCharIndexFromLine(1) - GetFirstCharIndexFromLine(0);
+          tempSelectionStart += NumberColums * 3;
           searchForValidSelection = true;
           break;
         case Keys.Up | Keys.Control:
-          tempSelectionStart -= GetFirstCharIndexFromLine(1) - GetFirstCharIndexFromLine(0);
+          tempSelectionStart -= NumberColums * 3;
           searchForValidSelection = true;
           break;
         case Keys.Z | Keys.Control:
@@ -616,7 +618,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             byteData[byteIndex] = HexToByte(Text[byteIndex * 3], Text[byteIndex * 3 + 1]);
             if (null != byteChanged)
             {
-              byteChanged(this, new ByteChangedEventArgs(oldByte, byteData[byteIndex]));
+              byteChanged(this, new ByteChangedEventArgs(oldByte, byteData[byteIndex], (uint)byteIndex));
             }
           }
         }
@@ -702,8 +704,15 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
       this.DeselectAll();
       // The control is sized to fit the first row of columns and all lines, using the positions of
       // the last characters.
-      this.Size = new Size(this.GetPositionFromCharIndex(Math.Min(numberColumns * 3, this.TextLength) - 1).X + (int)characterWidth, 
-        this.GetPositionFromCharIndex(this.TextLength - 1).Y + this.Font.Height);
+      // For Mono: GetPositionFromCharIndex(-1) throws on an empty text, so an empty box keeps its
+      // size; and positions are taken relative to the first character, which Mono reports inside
+      // a scrolled view.
+      if (this.TextLength > 0)
+      {
+        Point origin = this.GetPositionFromCharIndex(0);
+        this.Size = new Size(this.GetPositionFromCharIndex(Math.Min(numberColumns * 3, this.TextLength) - 1).X - origin.X + (int)characterWidth, 
+          this.GetPositionFromCharIndex(this.TextLength - 1).Y - origin.Y + this.Font.Height);
+      }
       // The selection is restored because SelectAll and DeselectAll above discarded it.
       this.SelectionStart = tempSelectionStart;
       this.SelectionLength = tempSelectionLength;

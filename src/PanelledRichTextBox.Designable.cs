@@ -624,10 +624,11 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
       }
 
       // Has inner text position changed?
-      if (newInnerRichTextBoxLocation != innerRichTextBox.Location)
+      Point oldInnerRichTextBoxLocation = innerRichTextBox.Location;
+      if (newInnerRichTextBoxLocation != oldInnerRichTextBoxLocation)
       {
         // Has x position changed?
-        if (newInnerRichTextBoxLocation.X != innerRichTextBox.Location.X)
+        if (newInnerRichTextBoxLocation.X != oldInnerRichTextBoxLocation.X)
         {
           // Set new inner text x position
           innerRichTextBox.Location = newInnerRichTextBoxLocation;
@@ -637,7 +638,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             TextStartXPositionChanged(this, new PositionEventArgs(newInnerRichTextBoxLocation));
         }
         // Has y position changed?
-        if (newInnerRichTextBoxLocation.Y != innerRichTextBox.Location.Y)
+        if (newInnerRichTextBoxLocation.Y != oldInnerRichTextBoxLocation.Y)
         {
           // Set new inner text y position
           innerRichTextBox.Location = newInnerRichTextBoxLocation;
