@@ -23,6 +23,10 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
             this.editor.Leave += (sender, e) => this.ShowValue();
         }
 
+        public event EventHandler NumericValueChanged;
+
+        public event EventHandler NumericNullableValueChanged;
+
         /// <summary>
         /// Whether the user may not change the text.
         /// </summary>
@@ -58,6 +62,33 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
         /// The text that shows the current value.
         /// </summary>
         protected abstract string FormatValue();
+
+        /// <summary>
+        /// Follows up a new value: shows it when asked to, and raises both change events when it
+        /// differs from the old one.
+        /// </summary>
+        protected void OnValueSet(bool isChanged, bool showValue)
+        {
+            if (!isChanged)
+            {
+                return;
+            }
+
+            if (showValue)
+            {
+                this.ShowValue();
+            }
+
+            if (this.NumericValueChanged != null)
+            {
+                this.NumericValueChanged(this, EventArgs.Empty);
+            }
+
+            if (this.NumericNullableValueChanged != null)
+            {
+                this.NumericNullableValueChanged(this, EventArgs.Empty);
+            }
+        }
 
         /// <summary>
         /// Shows the current value in the editor without parsing it again.

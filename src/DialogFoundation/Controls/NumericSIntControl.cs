@@ -1,4 +1,3 @@
-using System;
 using System.Globalization;
 
 namespace torneTec.SystemDesk.DialogFoundation.Controls
@@ -16,10 +15,6 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
             this.MinValue = long.MinValue;
             this.ShowValue();
         }
-
-        public event EventHandler NumericValueChanged;
-
-        public event EventHandler NumericNullableValueChanged;
 
         public long MaxValue { get; set; }
 
@@ -53,23 +48,7 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
         {
             bool isChanged = newValue != this.value;
             this.value = newValue;
-            if (showValue && isChanged)
-            {
-                this.ShowValue();
-            }
-
-            if (isChanged)
-            {
-                if (this.NumericValueChanged != null)
-                {
-                    this.NumericValueChanged(this, EventArgs.Empty);
-                }
-
-                if (this.NumericNullableValueChanged != null)
-                {
-                    this.NumericNullableValueChanged(this, EventArgs.Empty);
-                }
-            }
+            this.OnValueSet(isChanged, showValue);
         }
     }
 }

@@ -18,10 +18,6 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
             this.ShowValue();
         }
 
-        public event EventHandler NumericValueChanged;
-
-        public event EventHandler NumericNullableValueChanged;
-
         public ulong MaxValue { get; set; }
 
         public ulong MinValue { get; set; }
@@ -100,23 +96,7 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
         {
             bool isChanged = newValue != this.value;
             this.value = newValue;
-            if (showValue && isChanged)
-            {
-                this.ShowValue();
-            }
-
-            if (isChanged)
-            {
-                if (this.NumericValueChanged != null)
-                {
-                    this.NumericValueChanged(this, EventArgs.Empty);
-                }
-
-                if (this.NumericNullableValueChanged != null)
-                {
-                    this.NumericNullableValueChanged(this, EventArgs.Empty);
-                }
-            }
+            this.OnValueSet(isChanged, showValue);
         }
     }
 }
