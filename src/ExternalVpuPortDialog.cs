@@ -99,11 +99,6 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         }
 
         /// <summary>
-        /// Information if the dialog can be opened.
-        /// 
-        /// SystemDesk knows which messages should be displayed.
-        /// </summary>
-        /// <summary>
         /// Gives the binding source and the panels the wrapper, once.
         /// </summary>
         protected override void SetDataBinding()
@@ -118,6 +113,11 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             }
         }
 
+        /// <summary>
+        /// Information if the dialog can be opened.
+        /// 
+        /// SystemDesk knows which messages should be displayed.
+        /// </summary>
         public torneTec.SystemDesk.Core.RawMessage GetDialogMessage
         {
             get
