@@ -6,22 +6,12 @@ namespace torneTec.SystemDesk.Entities.Simulations
     /// A port of a VPU: a variable the VPU exchanges with the simulation. A port that is not
     /// linked to an element of the software architecture is a raw port.
     /// </summary>
-    public class VpuPort : SimulationBase
+    public class VpuPort : VpuPortBase
     {
         public VpuPort()
         {
-            this.InitialValue = "0";
             this.ComplexTypeMemberName = string.Empty;
         }
-
-        public VpuPortDirectionEnum Direction { get; set; }
-
-        public string InitialValue { get; set; }
-
-        /// <summary>
-        /// The number of elements of an array port; null for a scalar.
-        /// </summary>
-        public int? ArraySize { get; set; }
 
         /// <summary>
         /// The element of the software architecture the port stands for; null for a raw port.

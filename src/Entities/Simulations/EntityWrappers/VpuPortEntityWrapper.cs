@@ -1,14 +1,10 @@
-using System;
-using torneTec.SystemDesk.Entities.EntityFoundation.EntityWrappers;
-using torneTec.SystemDesk.Entities.Simulations.EntityWrappers.Interfaces;
-
 namespace torneTec.SystemDesk.Entities.Simulations.EntityWrappers
 {
     /// <summary>
     /// The dialog's view of a VPU port. The direction of a raw port may be changed; that of a
     /// port linked to the software architecture follows its element.
     /// </summary>
-    public class VpuPortEntityWrapper : NamedEntityWrapper<VpuPort>, IDirectionData
+    public class VpuPortEntityWrapper : VpuPortBaseEntityWrapper<VpuPort>
     {
         public VpuPortEntityWrapper(VpuPort vpuPort)
             : base(vpuPort)
@@ -20,54 +16,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.EntityWrappers
             get { return this.EditableEntity.IsRaw; }
         }
 
-        public string[] DirectionNameList
-        {
-            get { return Enum.GetNames(typeof(VpuPortDirectionEnum)); }
-        }
-
-        public bool EditDirection
+        public override bool EditDirection
         {
             get { return this.IsRawVpuPort; }
-        }
-
-        public string DirectionName
-        {
-            get
-            {
-                return this.EditableEntity.Direction.ToString();
-            }
-
-            set
-            {
-                VpuPortDirectionEnum direction;
-                if (Enum.TryParse(value, out direction))
-                {
-                    this.EditableEntity.Direction = direction;
-                    this.RaisePropertyChanged("DirectionName");
-                }
-            }
-        }
-
-        public string InitialValue
-        {
-            get
-            {
-                return this.EditableEntity.InitialValue;
-            }
-
-            set
-            {
-                this.EditableEntity.InitialValue = value;
-                this.RaisePropertyChanged("InitialValue");
-            }
-        }
-
-        /// <summary>
-        /// The array size as text; empty for a scalar port.
-        /// </summary>
-        public string InitialValueArraySize
-        {
-            get { return this.EditableEntity.ArraySize.HasValue ? this.EditableEntity.ArraySize.Value.ToString() : string.Empty; }
         }
     }
 }
