@@ -1,31 +1,11 @@
-using System.Collections.Generic;
-using torneTec.SystemDesk.Entities.EntityFoundation.Core;
-using torneTec.SystemDesk.Entities.SoftwareSystems.Datatype;
+using torneTec.SystemDesk.Entities.EntityFoundation.TypedElements;
 
 namespace torneTec.SystemDesk.Entities.SoftwareSystems.CalMeas
 {
     /// <summary>
     /// The values of a calibration element or parameter, with their data type.
     /// </summary>
-    public class CalibrationArrayValue : NamedEntity
+    public class CalibrationArrayValue : TypedElementValue
     {
-        private DataTypeValue dataType;
-
-        public DataTypeValue DataType
-        {
-            get { return this.dataType; }
-            set { this.dataType = this.Own(value); }
-        }
-
-        public override IEnumerable<BaseElement> Children
-        {
-            get
-            {
-                if (this.dataType != null)
-                {
-                    yield return this.dataType;
-                }
-            }
-        }
     }
 }

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.TypedElements;
@@ -11,16 +10,8 @@ namespace torneTec.SystemDesk.Entities.SoftwareSystems.InterfaceElements
     /// A data element of a sender-receiver interface at a port. The element may make its type an
     /// array of ArrayWidth elements; the type must then not be an array itself.
     /// </summary>
-    public class DataElementValue : NamedEntity, ITypedElement
+    public class DataElementValue : TypedElementValue
     {
-        private DataTypeValue dataType;
-
-        public DataTypeValue DataType
-        {
-            get { return this.dataType; }
-            set { this.dataType = this.Own(value); }
-        }
-
         /// <summary>
         /// The number of elements when the element is an array of its type; null otherwise.
         /// </summary>
@@ -42,17 +33,6 @@ namespace torneTec.SystemDesk.Entities.SoftwareSystems.InterfaceElements
             get { return this.InterfaceMode == InterfaceClass.Provider; }
         }
 
-        public override IEnumerable<BaseElement> Children
-        {
-            get
-            {
-                if (this.dataType != null)
-                {
-                    yield return this.dataType;
-                }
-            }
-        }
-
         private InterfaceClass? InterfaceMode
         {
             get
@@ -67,14 +47,14 @@ namespace torneTec.SystemDesk.Entities.SoftwareSystems.InterfaceElements
         /// </summary>
         public ElementCheckResult CheckGetMergedDataType()
         {
-            if (this.dataType == null)
+            if (this.DataType == null)
             {
                 return new ElementCheckResult(new RawMessage("The data element " + this.Name + " has no data type."));
             }
 
-            if (this.ArrayWidth != null && this.dataType.ArrayWidth != null)
+            if (this.ArrayWidth != null && this.DataType.ArrayWidth != null)
             {
-                return new ElementCheckResult(new RawMessage("The data element " + this.Name + " makes an array of the array type " + this.dataType.Name + "."));
+                return new ElementCheckResult(new RawMessage("The data element " + this.Name + " makes an array of the array type " + this.DataType.Name + "."));
             }
 
             return ElementCheckResult.Empty;
@@ -90,8 +70,8 @@ namespace torneTec.SystemDesk.Entities.SoftwareSystems.InterfaceElements
                 return null;
             }
 
-            DataTypeValue merged = (DataTypeValue)this.dataType.CreateDialogCopy();
-            merged.ArrayWidth = this.ArrayWidth ?? this.dataType.ArrayWidth;
+            DataTypeValue merged = (DataTypeValue)this.DataType.CreateDialogCopy();
+            merged.ArrayWidth = this.ArrayWidth ?? this.DataType.ArrayWidth;
             return merged;
         }
     }

@@ -1,32 +1,11 @@
-using System.Collections.Generic;
-using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.TypedElements;
-using torneTec.SystemDesk.Entities.SoftwareSystems.Datatype;
 
 namespace torneTec.SystemDesk.Entities.SoftwareSystems.InterfaceElements
 {
     /// <summary>
     /// An argument of an operation.
     /// </summary>
-    public class OperationArgumentValue : NamedEntity, ITypedElement
+    public class OperationArgumentValue : TypedElementValue
     {
-        private DataTypeValue dataType;
-
-        public DataTypeValue DataType
-        {
-            get { return this.dataType; }
-            set { this.dataType = this.Own(value); }
-        }
-
-        public override IEnumerable<BaseElement> Children
-        {
-            get
-            {
-                if (this.dataType != null)
-                {
-                    yield return this.dataType;
-                }
-            }
-        }
     }
 }
