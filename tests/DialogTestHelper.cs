@@ -33,7 +33,7 @@ namespace Simulations.Presentation.Tests
         /// </summary>
         public T Find<T>(Func<T, bool> condition = null) where T : BaseElement
         {
-            return Descendants(this.Project).OfType<T>().First(element => condition == null || condition(element));
+            return this.Project.Descendants().OfType<T>().First(element => condition == null || condition(element));
         }
 
         /// <summary>
@@ -114,18 +114,6 @@ namespace Simulations.Presentation.Tests
         {
             dialog.OnButtonCancelClicked(dialog, EventArgs.Empty);
             dialog.Dispose();
-        }
-
-        private static System.Collections.Generic.IEnumerable<BaseElement> Descendants(BaseElement element)
-        {
-            yield return element;
-            foreach (BaseElement child in element.Children)
-            {
-                foreach (BaseElement descendant in Descendants(child))
-                {
-                    yield return descendant;
-                }
-            }
         }
 
         private static void Assert(bool condition, string message)
