@@ -382,7 +382,10 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
       {
         experiment = (entityContainer.SelectedEntity as Vpu).Experiment();
 
-        ecuOfVpu = (entityContainer.SelectedEntity as Vpu).EcuConfiguration.Owner;
+        if ((entityContainer.SelectedEntity as Vpu).EcuConfiguration != null)
+        {
+          ecuOfVpu = (entityContainer.SelectedEntity as Vpu).EcuConfiguration.Owner;
+        }
       }
 
       SystemValue activeSystem = (experiment != null ? experiment.OwnerSystemValue : null);

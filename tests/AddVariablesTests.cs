@@ -114,6 +114,17 @@ namespace Simulations.Presentation.Tests
         }
 
         [Fact]
+        public void VpuWithoutEcuConfigurationGetsPortsFromEverySoftware()
+        {
+            DialogTestHelper helper = new DialogTestHelper();
+            Vpu bodyVpu = helper.Find<Vpu>(vpu => vpu.Name == "BodyVpu");
+            Form dialog = OpenAdd(helper, bodyVpu, typeof(VpuPort));
+            Node(dialog, "Setpoint").Checked = true;
+            Accept(dialog);
+            Assert.Contains(bodyVpu.VpuPorts, port => port.Name == "Setpoint");
+        }
+
+        [Fact]
         public void ChosenMemberOfAStructElementGoesToTheNewVariable()
         {
             DialogTestHelper helper = new DialogTestHelper();

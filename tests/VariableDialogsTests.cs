@@ -65,6 +65,21 @@ namespace Simulations.Presentation.Tests
         }
 
         [Fact]
+        public void CancelledStimulusDialogDropsTheGeneratorItsNewMade()
+        {
+            DialogTestHelper helper = new DialogTestHelper();
+            StimulusVariable variable = helper.Find<StimulusVariable>();
+            SignalGenerator[] generators = ((VariableFolder)variable.Owner).SignalGenerators.ToArray();
+            var dialog = helper.Open(variable);
+            Button newButton = Control<DropDownButtonControl>(dialog, "signalGeneratorDropDownButtonControl").Controls.OfType<Button>().Single();
+            AnswerModal<SignalGeneratorDialog>(generatorDialog => generatorDialog.OnButtonAcceptClicked(generatorDialog, EventArgs.Empty), () => newButton.PerformClick());
+            Assert.Equal(generators.Length + 1, ((VariableFolder)variable.Owner).SignalGenerators.Count);
+            Cancel(dialog);
+            Assert.Equal(generators, ((VariableFolder)variable.Owner).SignalGenerators.ToArray());
+            Assert.Same(generators[0], variable.SignalGenerator);
+        }
+
+        [Fact]
         public void MeasurementRasterListFollowsTheTarget()
         {
             DialogTestHelper helper = new DialogTestHelper();

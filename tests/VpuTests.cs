@@ -41,6 +41,23 @@ namespace Simulations.Presentation.Tests
         }
 
         [Fact]
+        public void ClearedXcpPortReachesTheVpuAsNull()
+        {
+            DialogTestHelper helper = new DialogTestHelper();
+            Vpu vpu = helper.Find<Vpu>();
+            var dialog = helper.Open(vpu);
+            SelectTab(dialog, 2);
+            NumericUIntControl port = Control<NumericUIntControl>(dialog, "systemDeskXcpPortControl");
+            port.Text = "0x1388";
+            Apply(dialog);
+            Assert.Equal(5000UL, vpu.XcpPortSystemDesk);
+            port.Text = string.Empty;
+            Pump();
+            Ok(dialog);
+            Assert.Null(vpu.XcpPortSystemDesk);
+        }
+
+        [Fact]
         public void CompilerListFollowsTheBoardAndCancelKeepsTheVpu()
         {
             DialogTestHelper helper = new DialogTestHelper();

@@ -4,7 +4,7 @@ namespace torneTec.SystemDesk.Components.Pool
 {
     /// <summary>
     /// The pool session of one property dialog: the dialog edits Copy, Apply writes it into
-    /// Original, Cancel drops it.
+    /// Original, Cancel drops it with what was created for it.
     /// </summary>
     public interface IPoolDialogHelper
     {
@@ -18,7 +18,8 @@ namespace torneTec.SystemDesk.Components.Pool
         void ApplyDialog();
 
         /// <summary>
-        /// Drops the copy; what was applied stays.
+        /// Drops the copy and deletes the elements created for it since the last apply; what was
+        /// applied stays.
         /// </summary>
         void CancelDialog();
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Windows.Forms;
 
 namespace torneTec.SystemDesk.DialogFoundation.Controls
 {
@@ -16,6 +17,16 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
         {
             this.MaxValue = ulong.MaxValue;
             this.ShowValue();
+
+            // For Mono: its bindings store DBNull for a null value unless told to store null.
+            this.DataBindings.CollectionChanged += (sender, e) =>
+            {
+                Binding binding = e.Element as Binding;
+                if (binding != null)
+                {
+                    binding.DataSourceNullValue = null;
+                }
+            };
         }
 
         public ulong MaxValue { get; set; }
@@ -52,6 +63,12 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
         {
             ulong parsed;
             string trimmed = (text ?? string.Empty).Trim();
+            if (trimmed.Length == 0)
+            {
+                this.SetValue(null, false);
+                return true;
+            }
+
             bool isParsed = this.inputType == NumericUIntInputType.Hex
                 ? ulong.TryParse(trimmed.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? trimmed.Substring(2) : trimmed, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out parsed)
                 : ulong.TryParse(trimmed, NumberStyles.None, CultureInfo.InvariantCulture, out parsed);

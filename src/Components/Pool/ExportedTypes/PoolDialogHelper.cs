@@ -30,6 +30,7 @@ namespace torneTec.SystemDesk.Components.Pool.ExportedTypes
             if (!this.isCancelled)
             {
                 this.Original.CopyValuesFrom(this.Copy);
+                BaseElement.Pool.TakeCreatedElements(this.Copy);
                 if (this.Applied != null)
                 {
                     this.Applied(this, EventArgs.Empty);
@@ -40,6 +41,10 @@ namespace torneTec.SystemDesk.Components.Pool.ExportedTypes
         public void CancelDialog()
         {
             this.isCancelled = true;
+            foreach (BaseElement element in BaseElement.Pool.TakeCreatedElements(this.Copy))
+            {
+                element.Delete();
+            }
         }
     }
 }

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Linq;
+using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.Simulations.EntityWrappers.Interfaces;
 
 namespace torneTec.SystemDesk.Entities.Simulations.EntityWrappers
@@ -66,12 +67,14 @@ namespace torneTec.SystemDesk.Entities.Simulations.EntityWrappers
         }
 
         /// <summary>
-        /// Adds a new signal generator to the variable's folder, without assigning it.
+        /// Adds a new signal generator to the variable's folder, without assigning it; cancelling
+        /// the variable's dialog deletes it again.
         /// </summary>
         public SignalGenerator CreateNewSignalGenerator()
         {
             SignalGenerator generator = new SignalGenerator { Name = this.EditableEntity.Name + "Generator" + (this.Folder.SignalGenerators.Count + 1) };
             this.Folder.SignalGenerators.Add(generator);
+            BaseElement.Pool.AddCreatedElement(this.EditableEntity, generator);
             return generator;
         }
     }
