@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The example hosts BuildTimeOptionsControl, whose entry is internal.
+[assembly: InternalsVisibleTo("ControlsExample")]
