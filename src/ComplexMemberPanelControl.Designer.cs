@@ -50,7 +50,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.memberNameTextButtonControl.AccessibleName = "dsTextButton";
             this.memberNameTextButtonControl.AutoSize = false;
             this.memberNameTextButtonControl.ButtonCaption = "";
-            this.memberNameTextButtonControl.ButtonKind = ButtonPredefines.Ellipsis;
+            this.memberNameTextButtonControl.ButtonKind = ButtonPredefines.Close;
             this.memberNameTextButtonControl.ButtonLocalElementCaption = "";
             this.memberNameTextButtonControl.Dock = DockStyle.Fill;
             this.memberNameTextButtonControl.Location = new Point(100, 0);

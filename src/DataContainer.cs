@@ -5,6 +5,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     using torneTec.SystemDesk.Entities.Simulations.Signals;
     using torneTec.SystemDesk.Entities.Simulations.EntityWrappers;
     using torneTec.SystemDesk.Entities.Simulations.Utilities;
+    using torneTec.SystemDesk.Entities.Simulations.ExtendedSignalGenerators;
     using torneTec.SystemDesk.Entities.EntityFoundation.EntityWrappers;
     using torneTec.SystemDesk.Entities.EntityFoundation.Core;
     using torneTec.SystemDesk.Entities.SoftwareSystems.Datatype;

@@ -31,3 +31,7 @@ namespace torneTec.SystemDesk.ArgumentCheckers
 namespace torneTec.SystemDesk.Utilities
 {
 }
+
+namespace torneTec.SystemDesk.Entities.Simulations.ExtendedSignalGenerators
+{
+}

@@ -3,7 +3,8 @@ using System.IO;
 namespace torneTec.SystemDesk.Core
 {
     /// <summary>
-    /// Facts about the environment of the running program.
+    /// Stands in for the application's environment: ProjectRoot is the current folder, for the
+    /// open project's folder.
     /// </summary>
     public static class EnvironmentManager
     {

@@ -4,7 +4,8 @@ using System.Linq;
 namespace torneTec.SystemDesk.Platforms.Description
 {
     /// <summary>
-    /// The target boards a VPU can be built for, each with the compilers it supports.
+    /// Stands in for the installed platform descriptions with a fixed table: the target boards a
+    /// VPU can be built for, each with the compilers it supports.
     /// </summary>
     public static class PlatformDescription
     {

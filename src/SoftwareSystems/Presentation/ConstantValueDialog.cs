@@ -9,8 +9,9 @@ using torneTec.SystemDesk.Entities.SoftwareSystems.Variables;
 namespace torneTec.SystemDesk.Entities.SoftwareSystems.Presentation
 {
     /// <summary>
-    /// Edits the values of a constant of a data type: one number, or one per element of an
-    /// array, separated by ";". OK is taken only when every value is a number.
+    /// Stands in for the software-system module's constant value dialog: edits the values of a
+    /// constant of a data type, one number, or one per element of an array, separated by ";". OK
+    /// is taken only when every value is a number.
     /// </summary>
     public class ConstantValueDialog : Form
     {

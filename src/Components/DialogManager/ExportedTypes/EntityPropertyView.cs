@@ -6,8 +6,9 @@ using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 namespace torneTec.SystemDesk.Components.DialogManager.ExportedTypes
 {
     /// <summary>
-    /// The plain property view of an entity that has no dialog of its own: a property grid on a
-    /// copy of the entity; OK writes the copy into the entity, Cancel drops it.
+    /// Stands in for the dialogs of the application's other modules: the plain property view of
+    /// an entity that has no dialog here, a property grid on a copy of the entity; OK writes the
+    /// copy into the entity, Cancel drops it.
     /// </summary>
     public class EntityPropertyView : Form
     {

@@ -8,7 +8,8 @@ using torneTec.SystemDesk.Entities.SoftwareSystems.Datatype;
 namespace torneTec.SystemDesk.Entities.SoftwareSystems.Presentation.Common
 {
     /// <summary>
-    /// Lets the user choose an element of the project library.
+    /// Stands in for the software-system module's library selection dialog: lets the user choose
+    /// an element of the project library.
     /// </summary>
     public class LibraryElementSelectionDialog : Form
     {
