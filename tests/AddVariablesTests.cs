@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using torneTec.SystemDesk.ComponentFoundation;
 using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DialogFoundation.ComplexControls;
 using torneTec.SystemDesk.DialogFoundation.DialogUtilities;
@@ -144,26 +143,6 @@ namespace Simulations.Presentation.Tests
                 () => ellipsis.PerformClick());
             Accept(dialog);
             Assert.Equal("speedMax", folder.Measurements.Single(measurement => measurement.Name == "State" && measurement != helper.Find<Measurement>()).ComplexTypeMemberName);
-        }
-
-        [Fact]
-        public void AddDialogRefusesToOpenWhileTheSimulatorRuns()
-        {
-            DialogTestHelper helper = new DialogTestHelper();
-            try
-            {
-                foreach (SimulatorStateEnum state in new[] { SimulatorStateEnum.Running, SimulatorStateEnum.Starting })
-                {
-                    RawMessage refusal;
-                    ApplicationStateManager.GetInstance().CurrentSimulatorState = state;
-                    Assert.Null(helper.Manager.CreateDialog(new AddSimulationVariableContainer(helper.Find<VariableFolder>(), typeof(Measurement)), out refusal));
-                    Assert.NotNull(refusal);
-                }
-            }
-            finally
-            {
-                ApplicationStateManager.GetInstance().CurrentSimulatorState = SimulatorStateEnum.Offline;
-            }
         }
 
         [Fact]

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using torneTec.SystemDesk.ComponentFoundation;
-using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DialogFoundation.Controls;
 using torneTec.SystemDesk.Entities.Simulations;
 using torneTec.SystemDesk.Entities.Simulations.Presentation;
@@ -78,28 +76,6 @@ namespace Simulations.Presentation.Tests
             Assert.Equal(20, configuration.SignalHistory);
             Assert.True(configuration.ComputeSignalHistoryDefault);
             Assert.Equal(SimRecursionLevelEnum.SimulationGroupAndExperiment, configuration.SimRecursionLevel);
-        }
-
-        [Fact]
-        public void ExternalDialogsRefuseToOpenInTheirSimulatorState()
-        {
-            DialogTestHelper helper = new DialogTestHelper();
-            try
-            {
-                RawMessage refusal;
-                ApplicationStateManager.GetInstance().CurrentSimulatorState = SimulatorStateEnum.SimulatorRunning;
-                Assert.Null(helper.Manager.CreateDialog(helper.Find<ExternalVpu>(), out refusal));
-                Assert.NotNull(refusal);
-                Assert.NotNull(helper.Manager.CreateDialog(helper.Find<ExternalVpuPort>(), out refusal));
-
-                ApplicationStateManager.GetInstance().CurrentSimulatorState = SimulatorStateEnum.ACTIVE;
-                Assert.Null(helper.Manager.CreateDialog(helper.Find<ExternalVpuPort>(), out refusal));
-                Assert.NotNull(refusal);
-            }
-            finally
-            {
-                ApplicationStateManager.GetInstance().CurrentSimulatorState = SimulatorStateEnum.Offline;
-            }
         }
     }
 }

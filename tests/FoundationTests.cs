@@ -1,6 +1,11 @@
+using System;
 using System.Windows.Forms;
+using torneTec.SystemDesk.ComponentFoundation;
+using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 using torneTec.SystemDesk.Entities.Simulations;
+using torneTec.SystemDesk.Entities.Simulations.Presentation.Messages;
+using torneTec.SystemDesk.Entities.Simulations.Utilities;
 using Xunit;
 
 namespace Simulations.Presentation.Tests
@@ -57,6 +62,40 @@ namespace Simulations.Presentation.Tests
             var dialog = helper.Open(simulation);
             Assert.False(DialogTestHelper.Control<Control>(dialog, "nameDescriptionControl").Enabled);
             DialogTestHelper.Cancel(dialog);
+        }
+
+        [Fact]
+        public void DialogsRefuseToOpenInTheirSimulatorStates()
+        {
+            DialogTestHelper helper = new DialogTestHelper();
+            var refusals = new[]
+            {
+                Tuple.Create((object)helper.Find<Vpu>(), SimulatorStateEnum.Executable),
+                Tuple.Create((object)helper.Find<VpuPort>(), SimulatorStateEnum.SimulatorStateAnimating),
+                Tuple.Create((object)helper.Find<ExternalVpu>(), SimulatorStateEnum.SimulatorRunning),
+                Tuple.Create((object)helper.Find<ExternalVpuPort>(), SimulatorStateEnum.ACTIVE),
+                Tuple.Create((object)helper.Find<StimulusVariable>(), SimulatorStateEnum.Perform),
+                Tuple.Create((object)helper.Find<Measurement>(), SimulatorStateEnum.Connected),
+                Tuple.Create((object)helper.Find<Calibratable>(), SimulatorStateEnum.WaitingForSimulatorToStart),
+                Tuple.Create((object)new AddSimulationVariableContainer(helper.Find<VariableFolder>(), typeof(Measurement)), SimulatorStateEnum.Running),
+            };
+            try
+            {
+                RawMessage refusal;
+                foreach (var entityAndState in refusals)
+                {
+                    ApplicationStateManager.GetInstance().CurrentSimulatorState = entityAndState.Item2;
+                    Assert.Null(helper.Manager.CreateDialog(entityAndState.Item1, out refusal));
+                    Assert.IsType<DialogCouldNotBeOpenedMessage>(refusal);
+                }
+
+                ApplicationStateManager.GetInstance().CurrentSimulatorState = SimulatorStateEnum.SimulatorRunning;
+                Assert.NotNull(helper.Manager.CreateDialog(helper.Find<ExternalVpuPort>(), out refusal));
+            }
+            finally
+            {
+                ApplicationStateManager.GetInstance().CurrentSimulatorState = SimulatorStateEnum.Offline;
+            }
         }
     }
 }

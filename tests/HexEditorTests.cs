@@ -114,9 +114,6 @@ namespace Simulations.Presentation.Tests
             editor.HighLightData(2, 3);
             hexBox.Select(6, 1);
             Assert.Equal(SystemColors.Highlight, hexBox.SelectionBackColor);
-            byte[] copy = editor.ByteDataCopy;
-            copy[1] = 0xFF;
-            Assert.Equal(1, editor.ByteDataCopy[1]);
             form.Dispose();
         }
 

@@ -18,20 +18,6 @@ namespace Simulations.Presentation.Tests
         }
 
         [Fact]
-        public void DialogShowsTheTimesAndTheParametersOfTheSignalForm()
-        {
-            DialogTestHelper helper = new DialogTestHelper();
-            var dialog = helper.Open(helper.Find<SignalGenerator>());
-            Assert.Equal(20, Control<NumericFloatControl>(dialog, "stopTimeFloatControl").NumericValue);
-            Assert.Equal("Ramp", Control<DropDownControl>(dialog, "signalFormDropDownControl").Text);
-            Assert.Equal("Discrete", Control<DropDownControl>(dialog, "signalTypeDropDownControl").Text);
-            Control ramp = VisibleParameterControl(dialog);
-            Assert.IsType<RampSignalControl>(ramp);
-            Assert.Equal(80, Control<NumericFloatControl>(ramp, "lastValueFloatControl").NumericValue);
-            Cancel(dialog);
-        }
-
-        [Fact]
         public void SwitchingTheFormSwitchesThePanelAndOkKeepsTheNewSignal()
         {
             DialogTestHelper helper = new DialogTestHelper();

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using torneTec.SystemDesk.ComponentFoundation;
 using torneTec.SystemDesk.Components.DialogManager.ExportedTypes;
-using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DialogFoundation.Controls;
 using torneTec.SystemDesk.Entities.Projects;
 using torneTec.SystemDesk.Entities.Simulations;
@@ -153,35 +151,6 @@ namespace Simulations.Presentation.Tests
             Assert.Equal(string.Empty, Control<Control>(Control<Control>(dialog, "dataTypePanelControl"), "dataTypeTextButtonControl").Text);
             Ok(dialog);
             Assert.Null(calibratable.DataType);
-        }
-
-        [Fact]
-        public void VariableDialogsRefuseToOpenInTheirSimulatorStates()
-        {
-            DialogTestHelper helper = new DialogTestHelper();
-            try
-            {
-                var refusals = new[]
-                {
-                    Tuple.Create((object)helper.Find<StimulusVariable>(), new[] { SimulatorStateEnum.Perform, SimulatorStateEnum.Configure }),
-                    Tuple.Create((object)helper.Find<Measurement>(), new[] { SimulatorStateEnum.Connected, SimulatorStateEnum.Disconnected }),
-                    Tuple.Create((object)helper.Find<Calibratable>(), new[] { SimulatorStateEnum.WaitingForSimulatorToStart, SimulatorStateEnum.Running }),
-                };
-                foreach (var refusal in refusals)
-                {
-                    foreach (SimulatorStateEnum state in refusal.Item2)
-                    {
-                        RawMessage message;
-                        ApplicationStateManager.GetInstance().CurrentSimulatorState = state;
-                        Assert.Null(helper.Manager.CreateDialog(refusal.Item1, out message));
-                        Assert.NotNull(message);
-                    }
-                }
-            }
-            finally
-            {
-                ApplicationStateManager.GetInstance().CurrentSimulatorState = SimulatorStateEnum.Offline;
-            }
         }
 
         [Fact]

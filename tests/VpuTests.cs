@@ -1,14 +1,11 @@
 using System.Linq;
 using System.Windows.Forms;
-using torneTec.SystemDesk.ComponentFoundation;
 using torneTec.SystemDesk.Components.DialogManager.ExportedTypes;
-using torneTec.SystemDesk.Core;
 using torneTec.SystemDesk.DialogFoundation.ComplexControls;
 using torneTec.SystemDesk.DialogFoundation.Controls;
 using torneTec.SystemDesk.Entities.Simulations;
 using torneTec.SystemDesk.Entities.Simulations.EntityWrappers;
 using torneTec.SystemDesk.Entities.Simulations.Presentation;
-using torneTec.SystemDesk.Entities.Simulations.Presentation.Messages;
 using torneTec.SystemDesk.Entities.Simulations.Presentation.Properties;
 using Xunit;
 using static Simulations.Presentation.Tests.DialogTestHelper;
@@ -132,27 +129,6 @@ namespace Simulations.Presentation.Tests
             Ok(dialog);
             Assert.Equal(VpuPortDirectionEnum.Input, port.Direction);
             Assert.Equal("InjectionIn", port.Name);
-        }
-
-        [Fact]
-        public void DialogsRefuseToOpenInTheirSimulatorState()
-        {
-            DialogTestHelper helper = new DialogTestHelper();
-            try
-            {
-                RawMessage refusal;
-                ApplicationStateManager.GetInstance().CurrentSimulatorState = SimulatorStateEnum.Executable;
-                Assert.Null(helper.Manager.CreateDialog(helper.Find<Vpu>(), out refusal));
-                Assert.IsType<DialogCouldNotBeOpenedMessage>(refusal);
-
-                ApplicationStateManager.GetInstance().CurrentSimulatorState = SimulatorStateEnum.SimulatorStateAnimating;
-                Assert.Null(helper.Manager.CreateDialog(helper.Find<VpuPort>(), out refusal));
-                Assert.NotNull(refusal);
-            }
-            finally
-            {
-                ApplicationStateManager.GetInstance().CurrentSimulatorState = SimulatorStateEnum.Offline;
-            }
         }
 
         [Fact]

@@ -40,7 +40,6 @@ namespace torneTec.SystemDesk.Application
             this.RefreshTree();
             this.modelTreeView.ExpandAll();
 
-            this.dialogManager.EntityApplied += (sender, e) => this.RefreshTree();
             this.modelTreeView.AfterSelect += (sender, e) => this.propertyGrid.SelectedObject = e.Node.Tag;
             this.modelTreeView.NodeMouseDoubleClick += (sender, e) => this.OpenDialog(e.Node);
             this.modelTreeView.KeyDown += (sender, e) =>

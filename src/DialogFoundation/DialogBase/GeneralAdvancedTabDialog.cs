@@ -47,7 +47,6 @@ namespace torneTec.SystemDesk.DialogFoundation.DialogBase
                 Visible = false,
             };
             this.tabPageGeneral.Controls.Add(this.nameDescriptionControl);
-            this.tabPageAttachments.Controls.Add(new Label { Text = "No attachments.", Location = new Point(6, 6), AutoSize = true });
             this.tabControlInternal.TabPages.Add(this.tabPageGeneral);
             this.tabControlInternal.TabPages.Add(this.tabPageAttachments);
             this.panelContents.Controls.Add(this.tabControlInternal);
@@ -76,7 +75,6 @@ namespace torneTec.SystemDesk.DialogFoundation.DialogBase
             this.nameDescriptionControl.DataChanged += this.ActivateApply;
             this.AcceptButton = this.ButtonAccept;
             this.CancelButton = this.ButtonCancel;
-            this.KeyPreview = true;
 
             // The pages get their size before derived dialogs place anchored controls on them;
             // Mono sizes them only when the tab control is shown, which would stretch those
@@ -173,17 +171,6 @@ namespace torneTec.SystemDesk.DialogFoundation.DialogBase
         protected void ActivateApply(object sender, EventArgs e)
         {
             this.ButtonApply.Enabled = true;
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.F1)
-            {
-                e.Handled = true;
-                this.OnButtonHelpClicked(this, EventArgs.Empty);
-            }
-
-            base.OnKeyDown(e);
         }
 
         /// <summary>

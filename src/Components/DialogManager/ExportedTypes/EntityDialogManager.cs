@@ -24,11 +24,6 @@ namespace torneTec.SystemDesk.Components.DialogManager.ExportedTypes
             this.validationManager = validationManager;
         }
 
-        /// <summary>
-        /// Raised when a dialog has written its changes into an entity.
-        /// </summary>
-        public event EventHandler EntityApplied;
-
         public DialogResult ShowDialog(object entity)
         {
             return this.ShowDialog(entity, Form.ActiveForm);
@@ -75,7 +70,7 @@ namespace torneTec.SystemDesk.Components.DialogManager.ExportedTypes
             Type dialogType = FindDialogType(entity);
             if (dialogType == null)
             {
-                return entity is BaseElement ? this.CreatePropertyView((BaseElement)entity) : null;
+                return entity is BaseElement ? new EntityPropertyView((BaseElement)entity) : null;
             }
 
             Form dialog = (Form)Activator.CreateInstance(dialogType);
@@ -100,15 +95,7 @@ namespace torneTec.SystemDesk.Components.DialogManager.ExportedTypes
             IEntityDialog entityDialog = dialog as IEntityDialog;
             if (entityDialog != null)
             {
-                PoolDialogHelper poolDialogHelper = new PoolDialogHelper((BaseElement)entity);
-                poolDialogHelper.Applied += (sender, e) =>
-                {
-                    if (this.EntityApplied != null)
-                    {
-                        this.EntityApplied(entity, e);
-                    }
-                };
-                entityDialog.InitEntity(poolDialogHelper);
+                entityDialog.InitEntity(new PoolDialogHelper((BaseElement)entity));
             }
             else if (dialog is BaseDialog)
             {
@@ -116,19 +103,6 @@ namespace torneTec.SystemDesk.Components.DialogManager.ExportedTypes
             }
 
             return dialog;
-        }
-
-        private Form CreatePropertyView(BaseElement entity)
-        {
-            EntityPropertyView propertyView = new EntityPropertyView(entity);
-            propertyView.Applied += (sender, e) =>
-            {
-                if (this.EntityApplied != null)
-                {
-                    this.EntityApplied(entity, e);
-                }
-            };
-            return propertyView;
         }
 
         private static Type FindDialogType(object entity)

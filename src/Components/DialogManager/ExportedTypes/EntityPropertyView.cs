@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Windows.Forms;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
@@ -36,11 +35,6 @@ namespace torneTec.SystemDesk.Components.DialogManager.ExportedTypes
         }
 
         /// <summary>
-        /// Raised after the copy has been written into the entity.
-        /// </summary>
-        public event EventHandler Applied;
-
-        /// <summary>
         /// The grid that edits the copy.
         /// </summary>
         public PropertyGrid PropertyGrid { get; private set; }
@@ -51,11 +45,6 @@ namespace torneTec.SystemDesk.Components.DialogManager.ExportedTypes
         public void Accept()
         {
             this.original.CopyValuesFrom(this.copy);
-            if (this.Applied != null)
-            {
-                this.Applied(this, EventArgs.Empty);
-            }
-
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

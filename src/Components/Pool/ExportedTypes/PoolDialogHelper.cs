@@ -1,4 +1,3 @@
-using System;
 using torneTec.SystemDesk.Entities.EntityFoundation.Core;
 
 namespace torneTec.SystemDesk.Components.Pool.ExportedTypes
@@ -16,11 +15,6 @@ namespace torneTec.SystemDesk.Components.Pool.ExportedTypes
             this.Copy = original.CreateDialogCopy();
         }
 
-        /// <summary>
-        /// Raised after the copy has been written into the original.
-        /// </summary>
-        public event EventHandler Applied;
-
         public BaseElement Original { get; private set; }
 
         public BaseElement Copy { get; private set; }
@@ -31,10 +25,6 @@ namespace torneTec.SystemDesk.Components.Pool.ExportedTypes
             {
                 this.Original.CopyValuesFrom(this.Copy);
                 BaseElement.Pool.TakeCreatedElements(this.Copy);
-                if (this.Applied != null)
-                {
-                    this.Applied(this, EventArgs.Empty);
-                }
             }
         }
 
