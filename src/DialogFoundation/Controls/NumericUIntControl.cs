@@ -6,7 +6,8 @@ namespace torneTec.SystemDesk.DialogFoundation.Controls
 {
     /// <summary>
     /// Edits an unsigned integer within MinValue and MaxValue, in hex for the Hex input type; the
-    /// UInt16 and UInt32 input types cap the range at their type's maximum.
+    /// UInt16 and UInt32 input types cap the range at their type's maximum. An empty box makes
+    /// NumericNullableValue null.
     /// </summary>
     public class NumericUIntControl : NumericBaseControl
     {
