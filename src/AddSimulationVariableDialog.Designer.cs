@@ -25,12 +25,12 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
       this.dialogTableLayoutPanel.ColumnCount = 1;
       this.dialogTableLayoutPanel.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle(global::System.Windows.Forms.SizeType.Percent, 100F));
       this.dialogTableLayoutPanel.Controls.Add(this.complexMemberPanelControl, 0, 2);
-      this.dialogTableLayoutPanel.Controls.Add(this.helpOkCancelControl, 0, 2);
+      this.dialogTableLayoutPanel.Controls.Add(this.helpOkCancelControl, 0, 3);
       this.dialogTableLayoutPanel.Controls.Add(this.filteredTreeControl, 0, 0);
       this.dialogTableLayoutPanel.Dock = global::System.Windows.Forms.DockStyle.Fill;
       this.dialogTableLayoutPanel.Location = new global::System.Drawing.Point(0, 0);
       this.dialogTableLayoutPanel.Name = "dialogTableLayoutPanel";
-      this.dialogTableLayoutPanel.RowCount = 3;
+      this.dialogTableLayoutPanel.RowCount = 4;
       this.dialogTableLayoutPanel.RowStyles.Add(new global::System.Windows.Forms.RowStyle(global::System.Windows.Forms.SizeType.Percent, 100F));
       this.dialogTableLayoutPanel.RowStyles.Add(new global::System.Windows.Forms.RowStyle(global::System.Windows.Forms.SizeType.Absolute, 0F));
       this.dialogTableLayoutPanel.RowStyles.Add(new global::System.Windows.Forms.RowStyle());

@@ -51,10 +51,6 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     public AddSimulationVariableDialog()
     {
       InitializeComponent();
-      // For Mono: the designer puts two controls into cell (0, 2); .NET moves the second one to
-      // a new row, Mono lays them over each other.
-      this.dialogTableLayoutPanel.RowCount = 4;
-      this.dialogTableLayoutPanel.SetCellPosition(this.helpOkCancelControl, new TableLayoutPanelCellPosition(0, 3));
 
       filteredTreeControl.CheckBoxes = true;
       filteredTreeControl.MultipleSelect = false;

@@ -59,6 +59,7 @@ namespace Simulations.Presentation.Tests
             Assert.Contains("ThrottleController", texts);
             Assert.Contains("code", texts);
             Assert.Contains("LastSetpoint", texts);
+            Assert.True(Control<Control>(dialog, "helpOkCancelControl").Top >= Control<Control>(dialog, "complexMemberPanelControl").Bottom);
 
             Node(dialog, "Setpoint").Checked = true;
             Node(dialog, "InjectionTime").Checked = true;
