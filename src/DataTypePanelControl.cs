@@ -10,8 +10,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     public partial class DataTypePanelControl : torneTec.SystemDesk.DialogFoundation.Controls.BaseUserControl
     {
         /// <summary>
-        /// Stays null until DataObject is set; the delete handler reads it without a null check, so
-        /// the delete button must not fire before then.
+        /// Stays null until DataObject is set; the delete handler then raises nothing.
         /// </summary>
         private IDataTypeData dataObject;
 
@@ -161,9 +160,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         /// </summary>
         protected void OnDataTypeButtonDeleteClick()
         {
-            // The flag is checked again here so a click that arrives while the element is not
-            // deletable raises nothing.
-            if (this.dataObject.IsDataTypeDeletable)
+            // The flag is checked again here so a click that arrives while there is no data
+            // object or the element is not deletable raises nothing.
+            if (this.dataObject != null && this.dataObject.IsDataTypeDeletable)
             {
                 if (this.DataTypeDeleteClicked != null)
                 {

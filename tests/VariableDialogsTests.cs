@@ -151,6 +151,14 @@ namespace Simulations.Presentation.Tests
             Assert.Equal(string.Empty, Control<Control>(Control<Control>(dialog, "dataTypePanelControl"), "dataTypeTextButtonControl").Text);
             Ok(dialog);
             Assert.Null(calibratable.DataType);
+
+            using (Form host = new Form())
+            {
+                DataTypePanelControl panel = new DataTypePanelControl();
+                host.Controls.Add(panel);
+                host.Show();
+                Control<Button>(panel, "deleteButton").PerformClick();
+            }
         }
 
         [Fact]
