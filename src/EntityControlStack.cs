@@ -197,8 +197,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         public void SetRange(IList<BaseUserControlType> items)
         {
             // Removal must happen before Clear, because OnControlRemoved drops each control from
-            // the list and unhooks its handlers; clearing first would leave them subscribed.
-            foreach (BaseUserControlType userControl in this.BaseUserControls)
+            // the list and unhooks its handlers; clearing first would leave them subscribed. A copy
+            // is walked, as the removals change the list.
+            foreach (BaseUserControlType userControl in this.BaseUserControls.ToArray())
             {
                 if (this.Controls.Contains(userControl))
                 {
@@ -258,9 +259,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 
         protected override void OnControlRemoved(ControlEventArgs e)
         {
-            // Checked before base.OnControlRemoved so the control is still part of Controls while
-            // its handlers are unhooked.
-            if ((null != e.Control) && this.Controls.Contains(e.Control) && e.Control is BaseUserControlType && this.BaseUserControls.Contains(e.Control as BaseUserControlType))
+            // The control has already left Controls when this override runs, so only the list
+            // tells whether its handlers are to be unhooked.
+            if ((null != e.Control) && e.Control is BaseUserControlType && this.BaseUserControls.Contains(e.Control as BaseUserControlType))
             {
                 e.Control.VisibleChanged -= new EventHandler(this.OnBaseUserControlsVisibleChanged);
                 (e.Control as BaseUserControlType).DataObjectPropertyChanged -= new EventHandler(this.OnBaseUserControlsPropertyChanged);

@@ -48,6 +48,17 @@ namespace Simulations.Presentation.Tests
             Control<NumericFloatControl>(VisibleParameterControl(dialog), "periodFloatControl").Text = "0.25";
             Ok(dialog);
             Assert.Equal(0.25, Assert.IsType<WaveFormSignal>(generator.SignalParam).Period);
+
+            dialog = helper.Open(generator);
+            var stack = Control<EntityControlStack<EntityControlStackable>>(dialog, "signalFormBaseUserControlStack");
+            Control shown = VisibleParameterControl(dialog);
+            Control removed = stack.Controls.Cast<Control>().First(control => !control.Visible);
+            stack.Controls.Remove(removed);
+            removed.Show();
+            Assert.True(shown.Visible);
+            stack.SetRange(new EntityControlStackable[] { new ConstantSignalControl() });
+            Assert.Single(stack.Controls);
+            Cancel(dialog);
         }
 
         [Fact]
