@@ -158,9 +158,8 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     {
       get
       {
-        // This assumes SetEditableEntity produced a wrapper; with no entity copy the wrapper is
-        // null and this getter throws.
-        return this.editableEntity.IsValid;
+        // With no entity copy the wrapper is null, and the entity counts as not valid.
+        return null != this.editableEntity && this.editableEntity.IsValid;
       }
     }
   

@@ -121,9 +121,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         /// </summary>
         protected override bool IsEditableEntityValid
         {
-            // Reads editableEntity directly, so it must be set through SetEditableEntity before
-            // this property is used.
-            get { return this.editableEntity.IsValid; }
+            get { return null != this.editableEntity && this.editableEntity.IsValid; }
         }
         #endregion
 

@@ -132,6 +132,17 @@ namespace Simulations.Presentation.Tests
         }
 
         [Fact]
+        public void DialogsWithoutAnEntityCopyAreNotAccepted()
+        {
+            using (VpuDialog vpuDialog = new VpuDialog())
+            using (ExternalVpuDialog externalVpuDialog = new ExternalVpuDialog())
+            {
+                Assert.False(vpuDialog.OnButtonAcceptClicked(vpuDialog, System.EventArgs.Empty));
+                Assert.False(externalVpuDialog.OnButtonAcceptClicked(externalVpuDialog, System.EventArgs.Empty));
+            }
+        }
+
+        [Fact]
         public void SimulationTimeOptionsControlBindsTheVpu()
         {
             Vpu vpu = new Vpu { Drift = 0.25 };
