@@ -464,9 +464,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                     {
                         CodeDescriptorEntityWrapper descriptionitem = gridView.GetRow(hitInfo.RowHandle) as CodeDescriptorEntityWrapper;
 
-                        // The column Tag holds the tooltip text; columns whose Tag is an empty
-                        // string get no tooltip.
-                        if (null != descriptionitem && hitInfo.Column.Tag.ToString() != string.Empty)
+                        // The column Tag holds the tooltip text; a point outside the columns, and
+                        // columns whose Tag is missing or an empty string, get no tooltip.
+                        if (null != descriptionitem && null != hitInfo.Column && null != hitInfo.Column.Tag && hitInfo.Column.Tag.ToString() != string.Empty)
                         {
                             e.Info = new ToolTipControlInfo(descriptionitem, hitInfo.Column.Tag.ToString(), hitInfo.Column.Caption);
                         }
