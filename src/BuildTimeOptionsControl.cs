@@ -33,6 +33,12 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         /// </summary>
         internal void InitializeBuildTimeOptionsControls(VpuEntityWrapper entityWrapper)
         {
+            // The board handler below belongs to the wrapper of the last call only.
+            if (this.vpuWrapper != null)
+            {
+                this.vpuWrapper.BoardChanged -= ResetCompilerlist;
+            }
+
             this.vpuWrapper = entityWrapper;
 
             // Assign the data source before the guarded blocks, so bindings from an earlier call
@@ -59,8 +65,8 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 boardDropDownControl.DataBindings.Add("SelectedItem", vpuBindingSource, "Board", false, DataSourceUpdateMode.OnPropertyChanged);
                 boardDropDownControl.SelectedValueChanged += new EventHandler(ActivateApplyEvent);
             }
-            // This sits outside the guards, so each call adds another handler. It keeps the
-            // compiler list and the baud rate enabled state in step with the selected board.
+            // This sits outside the guards, so the wrapper of each call gets the handler. It keeps
+            // the compiler list and the baud rate enabled state in step with the selected board.
             vpuWrapper.BoardChanged += ResetCompilerlist;
 
             if (compilerDropDownControl.DataBindings.Count == 0)
@@ -76,6 +82,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 // Formatting is enabled so the value is converted between text and the property's
                 // type.
                 compilerOptionsTextControl.DataBindings.Add("Text", vpuBindingSource, "CompilerOptions", true, DataSourceUpdateMode.OnPropertyChanged);
+                compilerOptionsTextControl.TextChanged += new EventHandler(ActivateApplyEvent);
             }
 
             if (serialBaudRateDropDownControl.DataBindings.Count == 0)
@@ -89,6 +96,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 serialBaudRateDropDownControl.DropDownStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
                 serialBaudRateDropDownControl.AddRange(Enum.GetValues(typeof(PilSerialBaudRateEnum)));
                 serialBaudRateDropDownControl.DataBindings.Add("SelectedItem", vpuBindingSource, "SerialBaudRate", false, DataSourceUpdateMode.OnPropertyChanged);
+                serialBaudRateDropDownControl.SelectedValueChanged += new EventHandler(ActivateApplyEvent);
             }
 
             if (targetBufferSizeTextBox.DataBindings.Count == 0)
@@ -96,6 +104,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 // Formatting is enabled so the nullable numeric value converts through the
                 // binding.
                 targetBufferSizeTextBox.DataBindings.Add("NumericNullableValue", vpuBindingSource, "XcpTargetBufferSize", true, DataSourceUpdateMode.OnPropertyChanged);
+                targetBufferSizeTextBox.TextChanged += new EventHandler(ActivateApplyEvent);
             }
 
             if (checkControlExportA2L.DataBindings.Count == 0)

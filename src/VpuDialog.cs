@@ -227,6 +227,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             if (this.compilerOptionsTextControl.DataBindings.Count == 0)
             {
                 this.compilerOptionsTextControl.DataBindings.Add("Text", this.vpuBindingSource, "CompilerOptions", true, DataSourceUpdateMode.OnPropertyChanged);
+                this.compilerOptionsTextControl.TextChanged += this.ActivateApply;
             }
 
             if (this.serialBaudRateDropDownControl.DataBindings.Count == 0)
@@ -243,11 +244,13 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 // binds an enum value to SerialBaudRate.
                 this.serialBaudRateDropDownControl.AddRange(Enum.GetValues(typeof(PilSerialBaudRateEnum)));
                 this.serialBaudRateDropDownControl.DataBindings.Add("SelectedItem", this.vpuBindingSource, "SerialBaudRate", false, DataSourceUpdateMode.OnPropertyChanged);
+                this.serialBaudRateDropDownControl.SelectedValueChanged += this.ActivateApply;
             }
 
             if (this.targetBufferSizeTextBox.DataBindings.Count == 0)
             {
                 this.targetBufferSizeTextBox.DataBindings.Add("NumericNullableValue", this.vpuBindingSource, "XcpTargetBufferSize", true, DataSourceUpdateMode.OnPropertyChanged);
+                this.targetBufferSizeTextBox.TextChanged += this.ActivateApply;
             }
 
             if (this.checkControlCodeCoverage.DataBindings.Count < 1)

@@ -89,6 +89,43 @@ namespace Simulations.Presentation.Tests
         }
 
         [Fact]
+        public void EachBuildOptionEditEnablesApply()
+        {
+            DialogTestHelper helper = new DialogTestHelper();
+            Vpu vpu = helper.Find<Vpu>();
+            vpu.Board = "TC1797";
+            var edits = new System.Action<Control>[]
+            {
+                parent => Control<TextControl>(parent, "compilerOptionsTextControl").Text = "-O2",
+                parent => Control<NumericUIntControl>(parent, "targetBufferSizeTextBox").Text = "0x100",
+                parent => Control<DropDownControl>(parent, "serialBaudRateDropDownControl").SelectedItem = PilSerialBaudRateEnum.Baud9600,
+            };
+            BuildTimeOptionsControl control = new BuildTimeOptionsControl();
+            bool raised = false;
+            control.ActivateApply += (sender, e) => raised = true;
+            using (Form form = new Form())
+            {
+                form.Controls.Add(control);
+                form.Show();
+                control.InitializeBuildTimeOptionsControls(new VpuEntityWrapper(vpu));
+                foreach (var edit in edits)
+                {
+                    var dialog = helper.Open(vpu);
+                    SelectTab(dialog, 2);
+                    Button apply = Control<Button>(dialog, "ButtonApply");
+                    Assert.False(apply.Enabled);
+                    edit(dialog);
+                    Assert.True(apply.Enabled);
+                    Cancel(dialog);
+
+                    raised = false;
+                    edit(control);
+                    Assert.True(raised);
+                }
+            }
+        }
+
+        [Fact]
         public void CodeDescriptorsAreAddedAndDeletedAndCancelRestoresThem()
         {
             DialogTestHelper helper = new DialogTestHelper();
