@@ -372,9 +372,8 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
       {        
         int pasteOriginFirstOffset = 3 * hexStartIndex / 2;
         int pasteOriginLength = 3 * (hexLength + hexStartIndex) / 2 - pasteOriginFirstOffset;
-        // Clamped so that Substring stays inside the text. This value is measured from the current
-        // caret, not from hexStartIndex.
-        int fullLength = Math.Max(0, Math.Min(TextLength - SelectionStart, pasteOriginLength));
+        // Clamped so that Substring stays inside the text, measured from where it starts.
+        int fullLength = Math.Max(0, Math.Min(TextLength - pasteOriginFirstOffset, pasteOriginLength));
         string originDisplayValues = Text.Substring(pasteOriginFirstOffset, fullLength);
         return DisplayToHexValues(originDisplayValues);
       }
@@ -414,7 +413,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
       {
         int pasteOriginFirstOffset = 3 * hexSelStart / 2;
         int pasteOriginLength = 3 * (hexSelLength + hexSelStart) / 2 - pasteOriginFirstOffset;
-        int fullLength = Math.Max(0, Math.Min(TextLength - SelectionStart, pasteOriginLength));
+        int fullLength = Math.Max(0, Math.Min(TextLength - pasteOriginFirstOffset, pasteOriginLength));
         string originDisplayValues = Text.Substring(pasteOriginFirstOffset, fullLength);
         string hexValues = DisplayToHexValues(originDisplayValues);
         if (!string.IsNullOrEmpty(hexValues))      

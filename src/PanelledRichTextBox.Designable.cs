@@ -176,6 +176,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     public override string Text
     {
       get { return this.InnerRichTextBox.Text; }
+      set { this.InnerRichTextBox.Text = value; }
     }
 
     #endregion

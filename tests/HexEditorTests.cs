@@ -60,6 +60,9 @@ namespace Simulations.Presentation.Tests
                 Assert.Equal("10\t11\t12\t13\t14\t15\t16\t17\t18\t19\t1A\t1B\t1C\t1D\t1E\t1F", rows[1]);
                 string[] addresses = AllControls(form).OfType<InnerAdressBox>().Single().Text.Split('\n');
                 Assert.Equal("0x00000030", addresses[3]);
+                PanelledAdressBox addressPanel = AllControls(form).OfType<PanelledAdressBox>().Single();
+                addressPanel.Text = "0x00000000";
+                Assert.Equal("0x00000000", addressPanel.Text);
             }
 
             form.Dispose();
@@ -97,6 +100,10 @@ namespace Simulations.Presentation.Tests
             Assert.Equal(new byte[] { 4, 5, 6, 7 }, editor.ByteDataCopy.Skip(4).Take(4).ToArray());
             editor.RedoEdit();
             Assert.Equal(0xEF, editor.ByteDataCopy[7]);
+
+            hexBox.Select(2, hexBox.TextLength - 2);
+            hexBox.Copy();
+            Assert.Equal(string.Concat(editor.ByteDataCopy.Skip(1).Select(value => value.ToString("X2"))), Clipboard.GetText());
             form.Dispose();
         }
 
