@@ -105,6 +105,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 testString += "AA";
             }
             testedValue = gr.MeasureString(testString, this.Font).Width / testString.Length;
+            gr.Dispose();
 
             return testedValue;
         }

@@ -501,10 +501,11 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
       }
 
       // Restore values
-      hScrollBar.Value = Math.Min(hScrollBar.Maximum, Math.Max(hScrollBar.Minimum, newHScrollBarValue));
-      // Saved values are clamped into the new range, so shrinking content never leaves an
-      // out-of-range Value, which would throw.
-      vScrollBar.Value = Math.Min(vScrollBar.Maximum, Math.Max(vScrollBar.Minimum, newVScrollBarValue));
+      hScrollBar.Value = Math.Max(hScrollBar.Minimum, Math.Min(hScrollBar.Maximum - hScrollBar.LargeChange, newHScrollBarValue));
+      // Saved values are clamped into the real overflow, Maximum less the LargeChange added above,
+      // so shrinking content never leaves an out-of-range Value, which would throw, nor shifts the
+      // content past its end.
+      vScrollBar.Value = Math.Max(vScrollBar.Minimum, Math.Min(vScrollBar.Maximum - vScrollBar.LargeChange, newVScrollBarValue));
     }
 
     /// <summary>
