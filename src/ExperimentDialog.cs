@@ -29,7 +29,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         {
           case 1:
             // Reading this property also sets SubModuleNumber, but only for tab index 1. Other
-            // tabs leave whatever value an earlier read set.
+            // tabs leave the dialog's own number, which the help button starts from.
             SubModuleNumber = 130;
             return 361;
           default:

@@ -285,7 +285,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     /// </summary>
     public override void OnButtonHelpClicked(object sender, EventArgs e)
     {
-      // ContextId may set SubModuleNumber, so it is read first.
+      // ContextId may set SubModuleNumber for the tab it finds, so SubModuleNumber starts again
+      // from the dialog's own number and ContextId is read before it.
+      SubModuleNumber = 630;
       int context = ContextId;
       helpContext = HelpManager.CreateHelpContext(mainModuleNumber, SubModuleNumber, context);
 
