@@ -93,8 +93,15 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             if (editableEntity != null)
             {
                 // Pointing the existing binding source at the new wrapper is enough to rebind
-                // controls that already hold their bindings.
+                // controls that already hold their bindings. The signal history refresh follows
+                // the wrapper, leaving the one it had before.
+                ConfigurationEntityWrapper previousWrapper = configurationBindingSource.DataSource as ConfigurationEntityWrapper;
+                if (previousWrapper != null)
+                {
+                    previousWrapper.PropertyChanged -= this.UpdateDataBinding;
+                }
                 configurationBindingSource.DataSource = editableEntity;                
+                ((ConfigurationEntityWrapper)editableEntity).PropertyChanged += this.UpdateDataBinding;
                 // Bindings and Apply handlers are added only once per control; SetDataBinding may
                 // run again for a new entity, and adding them twice would throw on the duplicate
                 // binding and fire ActivateApply repeatedly.
@@ -115,7 +122,6 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                     signalHistoryFloatControl.DataBindings.Add("ReadOnly", configurationBindingSource, "ComputeSignalHistoryDefault", false, DataSourceUpdateMode.OnPropertyChanged);
                     signalHistoryFloatControl.DataBindings.Add("NumericValue", configurationBindingSource, "SignalHistory", true, DataSourceUpdateMode.OnPropertyChanged);
                     signalHistoryFloatControl.NumericValueChanged += ActivateApply;
-                    ((ConfigurationEntityWrapper)editableEntity).PropertyChanged += this.UpdateDataBinding;
                 }
                 if (signalHistoryCheckControl.DataBindings.Count == 0)
                 {
