@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using torneTec.SystemDesk.Application;
 using torneTec.SystemDesk.Components.DialogManager.ExportedTypes;
@@ -97,6 +98,14 @@ namespace Simulations.Presentation.Tests
         public static void Pump()
         {
             System.Windows.Forms.Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Presses a key in a control, as the user does with the control focused.
+        /// </summary>
+        public static void Press(Control control, Keys keys)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { new KeyEventArgs(keys) });
         }
 
         public static void Apply(GeneralAdvancedTabDialog dialog)

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using torneTec.SystemDesk.Entities.Simulations.Presentation;
 using Xunit;
+using static Simulations.Presentation.Tests.DialogTestHelper;
 
 namespace Simulations.Presentation.Tests
 {
@@ -41,11 +42,6 @@ namespace Simulations.Presentation.Tests
         private static void Type(Control box, char character)
         {
             typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyPressEventArgs(character) });
-        }
-
-        private static void Press(Control box, Keys keys)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { new KeyEventArgs(keys) });
         }
 
         [Fact]

@@ -161,7 +161,8 @@ namespace Simulations.Presentation.Tests
             Assert.Equal("1", Control<TextControl>(Control<Control>(dialog, "initialValuePanelControl"), "initialValueTextControl").Text);
             Assert.Equal("4", Control<TextControl>(Control<Control>(dialog, "arraySizePanelControl"), "arraySizeTextControl").Text);
 
-            direction.SelectedItem = "Input";
+            direction.Focus();
+            Press(direction, Keys.Up);
             Control<TextBox>(dialog, "nameTextBox").Text = "InjectionIn";
             Ok(dialog);
             Assert.Equal(VpuPortDirectionEnum.Input, port.Direction);
