@@ -31,7 +31,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     {
       this.isValid = true;
       mainModuleNumber = 101;
-      subModuleNumber = 630;
+      subModuleNumber = GeneralSubModuleNumber;
       contextId = 0;
       this.InitializeComponent();
       // Validation of controls is turned off for the form, so the Apply button checks the
@@ -42,6 +42,11 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     #endregion
 
     #region Fields
+
+    /// <summary>
+    /// The sub-module number of the help topics, unless ContextId sets another for its tab.
+    /// </summary>
+    private const int GeneralSubModuleNumber = 630;
 
     protected NamedEntityType EntityCopy;
     protected NamedEntityWrapper<NamedEntityType> editableEntity;
@@ -287,7 +292,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     {
       // ContextId may set SubModuleNumber for the tab it finds, so SubModuleNumber starts again
       // from the dialog's own number and ContextId is read before it.
-      SubModuleNumber = 630;
+      SubModuleNumber = GeneralSubModuleNumber;
       int context = ContextId;
       helpContext = HelpManager.CreateHelpContext(mainModuleNumber, SubModuleNumber, context);
 
