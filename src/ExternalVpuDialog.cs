@@ -85,10 +85,10 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
     private LabelBaseControl labelBaseControl9;
     private LabelBaseControl timerOffsetLabelBaseControl;
     private NumericFloatControl timerOffsetNumericFloatControl;
-    private NumericFloatTextEdit object_b6459568_d1d7_4d00_8315_e4fbda323558;
-    private NumericFloatTextEdit object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3;
+    private NumericFloatTextEdit timerOffsetFloatTextEdit2;
+    private NumericFloatTextEdit timerOffsetFloatTextEdit;
     private NumericFloatControl timerDriftNumericFloatControl;
-    private NumericFloatTextEdit object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f;
+    private NumericFloatTextEdit timerDriftFloatTextEdit;
     private NumericFloatTextEdit numericFloatTextEdit1;
     private CheckControl synchronizeCheckBox;
     private TextBox synchInfoTextBox;
@@ -363,10 +363,10 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 	    this.labelBaseControl9 = new LabelBaseControl();
 	    this.timerOffsetLabelBaseControl = new LabelBaseControl();
 	    this.timerOffsetNumericFloatControl = new NumericFloatControl();
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558 = new NumericFloatTextEdit(this.components);
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3 = new NumericFloatTextEdit(this.components);
+	    this.timerOffsetFloatTextEdit2 = new NumericFloatTextEdit(this.components);
+	    this.timerOffsetFloatTextEdit = new NumericFloatTextEdit(this.components);
 	    this.timerDriftNumericFloatControl = new NumericFloatControl();
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f = new NumericFloatTextEdit(this.components);
+	    this.timerDriftFloatTextEdit = new NumericFloatTextEdit(this.components);
 	    this.numericFloatTextEdit1 = new NumericFloatTextEdit(this.components);
 	    this.synchInfoTextBox = new TextBox();
 	    this.tabPageGeneral.SuspendLayout();
@@ -387,10 +387,10 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 	    ((System.ComponentModel.ISupportInitialize)(this.buildTimeOptionsErrorProvider)).BeginInit();
 	    this.simulationTimeOptionsGroupBox.SuspendLayout();
 	    this.timerOffsetNumericFloatControl.SuspendLayout();
-	    ((System.ComponentModel.ISupportInitialize)(this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties)).BeginInit();
-	    ((System.ComponentModel.ISupportInitialize)(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties)).BeginInit();
+	    ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit2.Properties)).BeginInit();
+	    ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit.Properties)).BeginInit();
 	    this.timerDriftNumericFloatControl.SuspendLayout();
-	    ((System.ComponentModel.ISupportInitialize)(this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties)).BeginInit();
+	    ((System.ComponentModel.ISupportInitialize)(this.timerDriftFloatTextEdit.Properties)).BeginInit();
 	    ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit1.Properties)).BeginInit();
 	    this.SuspendLayout();
 	    // 
@@ -921,8 +921,8 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 	    this.timerOffsetNumericFloatControl.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left)
                         | AnchorStyles.Right)));
 	    this.timerOffsetNumericFloatControl.AutoSize = false;
-	    this.timerOffsetNumericFloatControl.Controls.Add(this.object_b6459568_d1d7_4d00_8315_e4fbda323558);
-	    this.timerOffsetNumericFloatControl.Controls.Add(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3);
+	    this.timerOffsetNumericFloatControl.Controls.Add(this.timerOffsetFloatTextEdit2);
+	    this.timerOffsetNumericFloatControl.Controls.Add(this.timerOffsetFloatTextEdit);
 	    this.timerOffsetNumericFloatControl.Location = new System.Drawing.Point(122, 44);
 	    this.timerOffsetNumericFloatControl.Margin = new Padding(0);
 	    this.timerOffsetNumericFloatControl.MaximumSize = new System.Drawing.Size(10000, 20);
@@ -935,65 +935,65 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 	    this.timerOffsetNumericFloatControl.TabIndex = 3;
 	    this.timerOffsetNumericFloatControl.Text = "0";
 	    // 
-	    // object_b6459568_d1d7_4d00_8315_e4fbda323558
+	    // timerOffsetFloatTextEdit2
 	    // 
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Dock = DockStyle.Fill;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.EditValue = "0";
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.InputType = NumericFloatInputType.Simple;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.IsNaNAllowed = false;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.IsNegativeInfinityAllowed = false;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.IsPositiveInfinityAllowed = false;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Location = new System.Drawing.Point(0, 0);
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Margin = new Padding(0);
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.MaxValue = double.MaxValue;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.MinValue = double.MinValue;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Name = "object_b6459568_d1d7_4d00_8315_e4fbda323558";
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.NumericValue = 0D;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.AccessibleName = "dsNumericFloat";
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Appearance.Options.UseTextOptions = true;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.LookAndFeel.UseWindowsXPTheme = true;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Mask.PlaceHolder = ' ';
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Mask.ShowPlaceHolders = false;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.ValidateOnEnterKey = true;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.ReadOnly = false;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.RightToLeft = RightToLeft.No;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Size = new System.Drawing.Size(401, 20);
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.TabIndex = 0;
-	    this.object_b6459568_d1d7_4d00_8315_e4fbda323558.TabStop = false;
+	    this.timerOffsetFloatTextEdit2.Dock = DockStyle.Fill;
+	    this.timerOffsetFloatTextEdit2.EditValue = "0";
+	    this.timerOffsetFloatTextEdit2.InputType = NumericFloatInputType.Simple;
+	    this.timerOffsetFloatTextEdit2.IsNaNAllowed = false;
+	    this.timerOffsetFloatTextEdit2.IsNegativeInfinityAllowed = false;
+	    this.timerOffsetFloatTextEdit2.IsPositiveInfinityAllowed = false;
+	    this.timerOffsetFloatTextEdit2.Location = new System.Drawing.Point(0, 0);
+	    this.timerOffsetFloatTextEdit2.Margin = new Padding(0);
+	    this.timerOffsetFloatTextEdit2.MaxValue = double.MaxValue;
+	    this.timerOffsetFloatTextEdit2.MinValue = double.MinValue;
+	    this.timerOffsetFloatTextEdit2.Name = "timerOffsetFloatTextEdit2";
+	    this.timerOffsetFloatTextEdit2.NumericValue = 0D;
+	    this.timerOffsetFloatTextEdit2.Properties.AccessibleName = "dsNumericFloat";
+	    this.timerOffsetFloatTextEdit2.Properties.Appearance.Options.UseTextOptions = true;
+	    this.timerOffsetFloatTextEdit2.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+	    this.timerOffsetFloatTextEdit2.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+	    this.timerOffsetFloatTextEdit2.Properties.LookAndFeel.UseWindowsXPTheme = true;
+	    this.timerOffsetFloatTextEdit2.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+	    this.timerOffsetFloatTextEdit2.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+	    this.timerOffsetFloatTextEdit2.Properties.Mask.PlaceHolder = ' ';
+	    this.timerOffsetFloatTextEdit2.Properties.Mask.ShowPlaceHolders = false;
+	    this.timerOffsetFloatTextEdit2.Properties.ValidateOnEnterKey = true;
+	    this.timerOffsetFloatTextEdit2.ReadOnly = false;
+	    this.timerOffsetFloatTextEdit2.RightToLeft = RightToLeft.No;
+	    this.timerOffsetFloatTextEdit2.Size = new System.Drawing.Size(401, 20);
+	    this.timerOffsetFloatTextEdit2.TabIndex = 0;
+	    this.timerOffsetFloatTextEdit2.TabStop = false;
 	    // 
-	    // object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3
+	    // timerOffsetFloatTextEdit
 	    // 
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Dock = DockStyle.Fill;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.EditValue = "0";
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.InputType = NumericFloatInputType.Simple;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsNaNAllowed = false;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsNegativeInfinityAllowed = false;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsPositiveInfinityAllowed = false;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Location = new System.Drawing.Point(0, 0);
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Margin = new Padding(0);
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.MaxValue = double.MaxValue;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.MinValue = double.MinValue;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Name = "object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3";
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.NumericValue = 0D;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.AccessibleName = "dsNumericFloat";
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Appearance.Options.UseTextOptions = true;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.LookAndFeel.UseWindowsXPTheme = true;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.PlaceHolder = ' ';
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.ShowPlaceHolders = false;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.ValidateOnEnterKey = true;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.ReadOnly = false;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.RightToLeft = RightToLeft.No;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Size = new System.Drawing.Size(401, 20);
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.TabIndex = 0;
-	    this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.TabStop = false;
+	    this.timerOffsetFloatTextEdit.Dock = DockStyle.Fill;
+	    this.timerOffsetFloatTextEdit.EditValue = "0";
+	    this.timerOffsetFloatTextEdit.InputType = NumericFloatInputType.Simple;
+	    this.timerOffsetFloatTextEdit.IsNaNAllowed = false;
+	    this.timerOffsetFloatTextEdit.IsNegativeInfinityAllowed = false;
+	    this.timerOffsetFloatTextEdit.IsPositiveInfinityAllowed = false;
+	    this.timerOffsetFloatTextEdit.Location = new System.Drawing.Point(0, 0);
+	    this.timerOffsetFloatTextEdit.Margin = new Padding(0);
+	    this.timerOffsetFloatTextEdit.MaxValue = double.MaxValue;
+	    this.timerOffsetFloatTextEdit.MinValue = double.MinValue;
+	    this.timerOffsetFloatTextEdit.Name = "timerOffsetFloatTextEdit";
+	    this.timerOffsetFloatTextEdit.NumericValue = 0D;
+	    this.timerOffsetFloatTextEdit.Properties.AccessibleName = "dsNumericFloat";
+	    this.timerOffsetFloatTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+	    this.timerOffsetFloatTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+	    this.timerOffsetFloatTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+	    this.timerOffsetFloatTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+	    this.timerOffsetFloatTextEdit.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+	    this.timerOffsetFloatTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+	    this.timerOffsetFloatTextEdit.Properties.Mask.PlaceHolder = ' ';
+	    this.timerOffsetFloatTextEdit.Properties.Mask.ShowPlaceHolders = false;
+	    this.timerOffsetFloatTextEdit.Properties.ValidateOnEnterKey = true;
+	    this.timerOffsetFloatTextEdit.ReadOnly = false;
+	    this.timerOffsetFloatTextEdit.RightToLeft = RightToLeft.No;
+	    this.timerOffsetFloatTextEdit.Size = new System.Drawing.Size(401, 20);
+	    this.timerOffsetFloatTextEdit.TabIndex = 0;
+	    this.timerOffsetFloatTextEdit.TabStop = false;
 	    // 
 	    // timerDriftNumericFloatControl
 	    // 
@@ -1001,7 +1001,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 	    this.timerDriftNumericFloatControl.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left)
                         | AnchorStyles.Right)));
 	    this.timerDriftNumericFloatControl.AutoSize = false;
-	    this.timerDriftNumericFloatControl.Controls.Add(this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f);
+	    this.timerDriftNumericFloatControl.Controls.Add(this.timerDriftFloatTextEdit);
 	    this.timerDriftNumericFloatControl.Controls.Add(this.numericFloatTextEdit1);
 	    this.timerDriftNumericFloatControl.Location = new System.Drawing.Point(122, 16);
 	    this.timerDriftNumericFloatControl.Margin = new Padding(0);
@@ -1015,35 +1015,35 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 	    this.timerDriftNumericFloatControl.TabIndex = 1;
 	    this.timerDriftNumericFloatControl.Text = "0";
 	    // 
-	    // object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f
+	    // timerDriftFloatTextEdit
 	    // 
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Dock = DockStyle.Fill;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.EditValue = "0";
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.InputType = NumericFloatInputType.Simple;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.IsNaNAllowed = false;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.IsNegativeInfinityAllowed = false;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.IsPositiveInfinityAllowed = false;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Location = new System.Drawing.Point(0, 0);
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Margin = new Padding(0);
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.MaxValue = double.MaxValue;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.MinValue = double.MinValue;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Name = "object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f";
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.NumericValue = 0D;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.AccessibleName = "dsNumericFloat";
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Appearance.Options.UseTextOptions = true;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.LookAndFeel.UseWindowsXPTheme = true;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Mask.PlaceHolder = ' ';
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Mask.ShowPlaceHolders = false;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.ValidateOnEnterKey = true;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.ReadOnly = false;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.RightToLeft = RightToLeft.No;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Size = new System.Drawing.Size(401, 20);
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.TabIndex = 0;
-	    this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.TabStop = false;
+	    this.timerDriftFloatTextEdit.Dock = DockStyle.Fill;
+	    this.timerDriftFloatTextEdit.EditValue = "0";
+	    this.timerDriftFloatTextEdit.InputType = NumericFloatInputType.Simple;
+	    this.timerDriftFloatTextEdit.IsNaNAllowed = false;
+	    this.timerDriftFloatTextEdit.IsNegativeInfinityAllowed = false;
+	    this.timerDriftFloatTextEdit.IsPositiveInfinityAllowed = false;
+	    this.timerDriftFloatTextEdit.Location = new System.Drawing.Point(0, 0);
+	    this.timerDriftFloatTextEdit.Margin = new Padding(0);
+	    this.timerDriftFloatTextEdit.MaxValue = double.MaxValue;
+	    this.timerDriftFloatTextEdit.MinValue = double.MinValue;
+	    this.timerDriftFloatTextEdit.Name = "timerDriftFloatTextEdit";
+	    this.timerDriftFloatTextEdit.NumericValue = 0D;
+	    this.timerDriftFloatTextEdit.Properties.AccessibleName = "dsNumericFloat";
+	    this.timerDriftFloatTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+	    this.timerDriftFloatTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+	    this.timerDriftFloatTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+	    this.timerDriftFloatTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+	    this.timerDriftFloatTextEdit.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+	    this.timerDriftFloatTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+	    this.timerDriftFloatTextEdit.Properties.Mask.PlaceHolder = ' ';
+	    this.timerDriftFloatTextEdit.Properties.Mask.ShowPlaceHolders = false;
+	    this.timerDriftFloatTextEdit.Properties.ValidateOnEnterKey = true;
+	    this.timerDriftFloatTextEdit.ReadOnly = false;
+	    this.timerDriftFloatTextEdit.RightToLeft = RightToLeft.No;
+	    this.timerDriftFloatTextEdit.Size = new System.Drawing.Size(401, 20);
+	    this.timerDriftFloatTextEdit.TabIndex = 0;
+	    this.timerDriftFloatTextEdit.TabStop = false;
 	    // 
 	    // numericFloatTextEdit1
 	    // 
@@ -1118,10 +1118,10 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 	    this.simulationTimeOptionsGroupBox.ResumeLayout(false);
 	    this.simulationTimeOptionsGroupBox.PerformLayout();
 	    this.timerOffsetNumericFloatControl.ResumeLayout(false);
-	    ((System.ComponentModel.ISupportInitialize)(this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties)).EndInit();
-	    ((System.ComponentModel.ISupportInitialize)(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties)).EndInit();
+	    ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit2.Properties)).EndInit();
+	    ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit.Properties)).EndInit();
 	    this.timerDriftNumericFloatControl.ResumeLayout(false);
-	    ((System.ComponentModel.ISupportInitialize)(this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties)).EndInit();
+	    ((System.ComponentModel.ISupportInitialize)(this.timerDriftFloatTextEdit.Properties)).EndInit();
 	    ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit1.Properties)).EndInit();
 	    this.ResumeLayout(false);
 

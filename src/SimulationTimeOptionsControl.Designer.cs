@@ -11,16 +11,16 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl timerOffsetLabelBaseControl;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl systemDeskXcpPortControl;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit dsNumericUInt;
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit object_0befb745_bd30_4308_bf98_560478880356;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit systemDeskXcpPortFloatTextEdit;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl externalXcpPortControl;
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit externalXcpPortUIntTextEdit;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit numericUIntTextEdit1;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit numericFloatTextEdit1;
         private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl labelBaseControlXcpPort2;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl timerDriftNumericFloatControl;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit dsNumericFloat;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl timerOffsetNumericFloatControl;
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit timerOffsetFloatTextEdit;
 
         /// <summary>
         /// Required designer variable.
@@ -57,32 +57,32 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.labelBaseControl1 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.timerOffsetLabelBaseControl = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.timerOffsetNumericFloatControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl();
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
+            this.timerOffsetFloatTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.timerDriftNumericFloatControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl();
             this.dsNumericFloat = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.externalXcpPortControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl();
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
+            this.externalXcpPortUIntTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
             this.numericUIntTextEdit1 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
             this.numericFloatTextEdit1 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.labelBaseControlXcpPort2 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.systemDeskXcpPortControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl();
             this.dsNumericUInt = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
-            this.object_0befb745_bd30_4308_bf98_560478880356 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
+            this.systemDeskXcpPortFloatTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.labelBaseControlXcpPort1 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.vpuBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.simulationTimeOptionsErrorProvider = new torneTec.SystemDesk.DialogFoundation.DialogUtilities.CommonErrorProvider(this.components);
             this.buildTimeOptionsControl.SuspendLayout();
             this.timerOffsetNumericFloatControl.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit.Properties)).BeginInit();
             this.timerDriftNumericFloatControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dsNumericFloat.Properties)).BeginInit();
             this.externalXcpPortControl.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.externalXcpPortUIntTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit1.Properties)).BeginInit();
             this.systemDeskXcpPortControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dsNumericUInt.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_0befb745_bd30_4308_bf98_560478880356.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortFloatTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.vpuBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.simulationTimeOptionsErrorProvider)).BeginInit();
             this.SuspendLayout();
@@ -190,7 +190,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.timerOffsetNumericFloatControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 						| System.Windows.Forms.AnchorStyles.Right)));
             this.timerOffsetNumericFloatControl.AutoSize = false;
-            this.timerOffsetNumericFloatControl.Controls.Add(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3);
+            this.timerOffsetNumericFloatControl.Controls.Add(this.timerOffsetFloatTextEdit);
             this.timerOffsetNumericFloatControl.Location = new System.Drawing.Point(121, 44);
             this.timerOffsetNumericFloatControl.Margin = new System.Windows.Forms.Padding(0);
             this.timerOffsetNumericFloatControl.MaximumSize = new System.Drawing.Size(10000, 20);
@@ -203,34 +203,34 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.timerOffsetNumericFloatControl.TabIndex = 11;
             this.timerOffsetNumericFloatControl.Text = "0";
             // 
-            // object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3
+            // timerOffsetFloatTextEdit
             // 
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.EditValue = "0";
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Float;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsNaNAllowed = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsNegativeInfinityAllowed = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsPositiveInfinityAllowed = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Location = new System.Drawing.Point(0, 0);
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Margin = new System.Windows.Forms.Padding(0);
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.MaxValue = 1.7976931348623157E+308D;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.MinValue = -1.7976931348623157E+308D;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Name = "object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3";
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.NumericValue = 0D;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.AccessibleName = "dsNumericFloat";
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.PlaceHolder = ' ';
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.ShowPlaceHolders = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.ValidateOnEnterKey = true;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.ReadOnly = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Size = new System.Drawing.Size(313, 20);
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.TabIndex = 0;
+            this.timerOffsetFloatTextEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.timerOffsetFloatTextEdit.EditValue = "0";
+            this.timerOffsetFloatTextEdit.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Float;
+            this.timerOffsetFloatTextEdit.IsNaNAllowed = false;
+            this.timerOffsetFloatTextEdit.IsNegativeInfinityAllowed = false;
+            this.timerOffsetFloatTextEdit.IsPositiveInfinityAllowed = false;
+            this.timerOffsetFloatTextEdit.Location = new System.Drawing.Point(0, 0);
+            this.timerOffsetFloatTextEdit.Margin = new System.Windows.Forms.Padding(0);
+            this.timerOffsetFloatTextEdit.MaxValue = 1.7976931348623157E+308D;
+            this.timerOffsetFloatTextEdit.MinValue = -1.7976931348623157E+308D;
+            this.timerOffsetFloatTextEdit.Name = "timerOffsetFloatTextEdit";
+            this.timerOffsetFloatTextEdit.NumericValue = 0D;
+            this.timerOffsetFloatTextEdit.Properties.AccessibleName = "dsNumericFloat";
+            this.timerOffsetFloatTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.timerOffsetFloatTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.timerOffsetFloatTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.timerOffsetFloatTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.timerOffsetFloatTextEdit.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+            this.timerOffsetFloatTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.timerOffsetFloatTextEdit.Properties.Mask.PlaceHolder = ' ';
+            this.timerOffsetFloatTextEdit.Properties.Mask.ShowPlaceHolders = false;
+            this.timerOffsetFloatTextEdit.Properties.ValidateOnEnterKey = true;
+            this.timerOffsetFloatTextEdit.ReadOnly = false;
+            this.timerOffsetFloatTextEdit.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.timerOffsetFloatTextEdit.Size = new System.Drawing.Size(313, 20);
+            this.timerOffsetFloatTextEdit.TabIndex = 0;
             // 
             // timerDriftNumericFloatControl
             // 
@@ -286,7 +286,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.externalXcpPortControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 						| System.Windows.Forms.AnchorStyles.Right)));
             this.externalXcpPortControl.AutoSize = false;
-            this.externalXcpPortControl.Controls.Add(this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121);
+            this.externalXcpPortControl.Controls.Add(this.externalXcpPortUIntTextEdit);
             this.externalXcpPortControl.Controls.Add(this.numericUIntTextEdit1);
             this.externalXcpPortControl.Controls.Add(this.numericFloatTextEdit1);
             this.externalXcpPortControl.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt16;
@@ -303,31 +303,31 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.externalXcpPortControl.TabIndex = 13;
             this.externalXcpPortControl.Text = "0";
             // 
-            // object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121
+            // externalXcpPortUIntTextEdit
             // 
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.EditValue = "0";
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt32;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Location = new System.Drawing.Point(0, 0);
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Margin = new System.Windows.Forms.Padding(0);
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.MaxValue = ((ulong)(4294967295));
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.MinValue = ((ulong)(0));
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Name = "object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121";
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.NumericValue = ((ulong)(0));
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.AccessibleName = "dsNumericFloat";
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.EditMask = "[0-9]*";
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.PlaceHolder = ' ';
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.ShowPlaceHolders = false;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.ValidateOnEnterKey = true;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.ReadOnly = false;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Size = new System.Drawing.Size(313, 20);
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.TabIndex = 0;
+            this.externalXcpPortUIntTextEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.externalXcpPortUIntTextEdit.EditValue = "0";
+            this.externalXcpPortUIntTextEdit.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt32;
+            this.externalXcpPortUIntTextEdit.Location = new System.Drawing.Point(0, 0);
+            this.externalXcpPortUIntTextEdit.Margin = new System.Windows.Forms.Padding(0);
+            this.externalXcpPortUIntTextEdit.MaxValue = ((ulong)(4294967295));
+            this.externalXcpPortUIntTextEdit.MinValue = ((ulong)(0));
+            this.externalXcpPortUIntTextEdit.Name = "externalXcpPortUIntTextEdit";
+            this.externalXcpPortUIntTextEdit.NumericValue = ((ulong)(0));
+            this.externalXcpPortUIntTextEdit.Properties.AccessibleName = "dsNumericFloat";
+            this.externalXcpPortUIntTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.externalXcpPortUIntTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.externalXcpPortUIntTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.externalXcpPortUIntTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.externalXcpPortUIntTextEdit.Properties.Mask.EditMask = "[0-9]*";
+            this.externalXcpPortUIntTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.externalXcpPortUIntTextEdit.Properties.Mask.PlaceHolder = ' ';
+            this.externalXcpPortUIntTextEdit.Properties.Mask.ShowPlaceHolders = false;
+            this.externalXcpPortUIntTextEdit.Properties.ValidateOnEnterKey = true;
+            this.externalXcpPortUIntTextEdit.ReadOnly = false;
+            this.externalXcpPortUIntTextEdit.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.externalXcpPortUIntTextEdit.Size = new System.Drawing.Size(313, 20);
+            this.externalXcpPortUIntTextEdit.TabIndex = 0;
             // 
             // numericUIntTextEdit1
             // 
@@ -401,7 +401,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 						| System.Windows.Forms.AnchorStyles.Right)));
             this.systemDeskXcpPortControl.AutoSize = false;
             this.systemDeskXcpPortControl.Controls.Add(this.dsNumericUInt);
-            this.systemDeskXcpPortControl.Controls.Add(this.object_0befb745_bd30_4308_bf98_560478880356);
+            this.systemDeskXcpPortControl.Controls.Add(this.systemDeskXcpPortFloatTextEdit);
             this.systemDeskXcpPortControl.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt16;
             this.systemDeskXcpPortControl.Location = new System.Drawing.Point(121, 72);
             this.systemDeskXcpPortControl.Margin = new System.Windows.Forms.Padding(0);
@@ -442,34 +442,34 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.dsNumericUInt.Size = new System.Drawing.Size(313, 20);
             this.dsNumericUInt.TabIndex = 0;
             // 
-            // object_0befb745_bd30_4308_bf98_560478880356
+            // systemDeskXcpPortFloatTextEdit
             // 
-            this.object_0befb745_bd30_4308_bf98_560478880356.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_0befb745_bd30_4308_bf98_560478880356.EditValue = "0";
-            this.object_0befb745_bd30_4308_bf98_560478880356.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Float;
-            this.object_0befb745_bd30_4308_bf98_560478880356.IsNaNAllowed = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.IsNegativeInfinityAllowed = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.IsPositiveInfinityAllowed = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Location = new System.Drawing.Point(0, 0);
-            this.object_0befb745_bd30_4308_bf98_560478880356.Margin = new System.Windows.Forms.Padding(0);
-            this.object_0befb745_bd30_4308_bf98_560478880356.MaxValue = 1.7976931348623157E+308D;
-            this.object_0befb745_bd30_4308_bf98_560478880356.MinValue = -1.7976931348623157E+308D;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Name = "object_0befb745_bd30_4308_bf98_560478880356";
-            this.object_0befb745_bd30_4308_bf98_560478880356.NumericValue = 0D;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.AccessibleName = "dsNumericFloat";
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.PlaceHolder = ' ';
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.ShowPlaceHolders = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.ValidateOnEnterKey = true;
-            this.object_0befb745_bd30_4308_bf98_560478880356.ReadOnly = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Size = new System.Drawing.Size(313, 20);
-            this.object_0befb745_bd30_4308_bf98_560478880356.TabIndex = 0;
+            this.systemDeskXcpPortFloatTextEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.systemDeskXcpPortFloatTextEdit.EditValue = "0";
+            this.systemDeskXcpPortFloatTextEdit.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Float;
+            this.systemDeskXcpPortFloatTextEdit.IsNaNAllowed = false;
+            this.systemDeskXcpPortFloatTextEdit.IsNegativeInfinityAllowed = false;
+            this.systemDeskXcpPortFloatTextEdit.IsPositiveInfinityAllowed = false;
+            this.systemDeskXcpPortFloatTextEdit.Location = new System.Drawing.Point(0, 0);
+            this.systemDeskXcpPortFloatTextEdit.Margin = new System.Windows.Forms.Padding(0);
+            this.systemDeskXcpPortFloatTextEdit.MaxValue = 1.7976931348623157E+308D;
+            this.systemDeskXcpPortFloatTextEdit.MinValue = -1.7976931348623157E+308D;
+            this.systemDeskXcpPortFloatTextEdit.Name = "systemDeskXcpPortFloatTextEdit";
+            this.systemDeskXcpPortFloatTextEdit.NumericValue = 0D;
+            this.systemDeskXcpPortFloatTextEdit.Properties.AccessibleName = "dsNumericFloat";
+            this.systemDeskXcpPortFloatTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.systemDeskXcpPortFloatTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.systemDeskXcpPortFloatTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.systemDeskXcpPortFloatTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.systemDeskXcpPortFloatTextEdit.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+            this.systemDeskXcpPortFloatTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.systemDeskXcpPortFloatTextEdit.Properties.Mask.PlaceHolder = ' ';
+            this.systemDeskXcpPortFloatTextEdit.Properties.Mask.ShowPlaceHolders = false;
+            this.systemDeskXcpPortFloatTextEdit.Properties.ValidateOnEnterKey = true;
+            this.systemDeskXcpPortFloatTextEdit.ReadOnly = false;
+            this.systemDeskXcpPortFloatTextEdit.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.systemDeskXcpPortFloatTextEdit.Size = new System.Drawing.Size(313, 20);
+            this.systemDeskXcpPortFloatTextEdit.TabIndex = 0;
             // 
             // labelBaseControlXcpPort1
             // 
@@ -493,16 +493,16 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.buildTimeOptionsControl.ResumeLayout(false);
             this.buildTimeOptionsControl.PerformLayout();
             this.timerOffsetNumericFloatControl.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit.Properties)).EndInit();
             this.timerDriftNumericFloatControl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dsNumericFloat.Properties)).EndInit();
             this.externalXcpPortControl.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.externalXcpPortUIntTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit1.Properties)).EndInit();
             this.systemDeskXcpPortControl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dsNumericUInt.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_0befb745_bd30_4308_bf98_560478880356.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortFloatTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.vpuBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.simulationTimeOptionsErrorProvider)).EndInit();
             this.ResumeLayout(false);

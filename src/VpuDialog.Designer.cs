@@ -193,14 +193,14 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl timerOffsetNumericFloatControl;
         
         /// <summary>
-        /// The variable object_b6459568_d1d7_4d00_8315_e4fbda323558.
+        /// The variable timerOffsetFloatTextEdit2.
         /// </summary>
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit object_b6459568_d1d7_4d00_8315_e4fbda323558;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit timerOffsetFloatTextEdit2;
         
         /// <summary>
-        /// The variable object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.
+        /// The variable timerOffsetFloatTextEdit.
         /// </summary>
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit timerOffsetFloatTextEdit;
         
         /// <summary>
         /// The variable timerDriftNumericFloatControl.
@@ -208,9 +208,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl timerDriftNumericFloatControl;
         
         /// <summary>
-        /// The variable object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.
+        /// The variable timerDriftFloatTextEdit.
         /// </summary>
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit timerDriftFloatTextEdit;
         
         /// <summary>
         /// The variable numericFloatTextEdit1.
@@ -278,9 +278,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit numericUIntTextEdit1;
         
         /// <summary>
-        /// The variable object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.
+        /// The variable externalXcpPortUIntTextEdit.
         /// </summary>
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit externalXcpPortUIntTextEdit;
         
         /// <summary>
         /// The variable numericUIntTextEdit2.
@@ -313,14 +313,14 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl systemDeskXcpPortControl;
         
         /// <summary>
-        /// The variable object_8b141db3_3183_4d0a_acde_c9e9e1a01227.
+        /// The variable systemDeskXcpPortUIntTextEdit.
         /// </summary>
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit object_8b141db3_3183_4d0a_acde_c9e9e1a01227;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit systemDeskXcpPortUIntTextEdit;
         
         /// <summary>
-        /// The variable object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.
+        /// The variable systemDeskXcpPortUIntTextEdit2.
         /// </summary>
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit systemDeskXcpPortUIntTextEdit2;
         
         /// <summary>
         /// The variable numericUIntTextEdit3.
@@ -328,9 +328,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit numericUIntTextEdit3;
         
         /// <summary>
-        /// The variable object_0befb745_bd30_4308_bf98_560478880356.
+        /// The variable systemDeskXcpPortFloatTextEdit.
         /// </summary>
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit object_0befb745_bd30_4308_bf98_560478880356;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit systemDeskXcpPortFloatTextEdit;
         
         /// <summary>
         /// The variable ecuConfigurationDropDownControl.
@@ -363,19 +363,19 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl targetBufferSizeTextBox;
         
         /// <summary>
-        /// The variable object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.
+        /// The variable targetBufferSizeUIntTextEdit.
         /// </summary>
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit targetBufferSizeUIntTextEdit;
         
         /// <summary>
-        /// The variable object_20d066ff_8de2_4d2a_bfee_555c66c16381.
+        /// The variable targetBufferSizeUIntTextEdit2.
         /// </summary>
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit object_20d066ff_8de2_4d2a_bfee_555c66c16381;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit targetBufferSizeUIntTextEdit2;
         
         /// <summary>
-        /// The variable object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.
+        /// The variable targetBufferSizeUIntTextEdit3.
         /// </summary>
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit object_9a367428_4302_4366_bdb5_93d3bb2dd9a7;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit targetBufferSizeUIntTextEdit3;
         
         /// <summary>
         /// The variable numericUIntTextEdit4.
@@ -460,10 +460,10 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.labelBaseControl9 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.timerOffsetLabelBaseControl = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.timerOffsetNumericFloatControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl();
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
+            this.timerOffsetFloatTextEdit2 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
+            this.timerOffsetFloatTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.timerDriftNumericFloatControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl();
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
+            this.timerDriftFloatTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.numericFloatTextEdit1 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.buildTimeOptionsTabPage = new System.Windows.Forms.TabPage();
             this.buildTimeOptionsGroupBox = new System.Windows.Forms.GroupBox();
@@ -477,26 +477,26 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.externalXcpPortControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl();
             this.dsNumericUInt = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
             this.numericUIntTextEdit1 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
+            this.externalXcpPortUIntTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
             this.numericUIntTextEdit2 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
             this.numericFloatTextEdit3 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.xcpBufferSizeLabel = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.labelBaseControlXcpPort2 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.ecuConfigurationLabelBaseControl = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.systemDeskXcpPortControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl();
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
+            this.systemDeskXcpPortUIntTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
+            this.systemDeskXcpPortUIntTextEdit2 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
             this.numericUIntTextEdit3 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
-            this.object_0befb745_bd30_4308_bf98_560478880356 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
+            this.systemDeskXcpPortFloatTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.ecuConfigurationDropDownControl = new torneTec.SystemDesk.DialogFoundation.Controls.DropDownControl();
             this.labelBaseControlXcpPort1 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.labelBaseControl6 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.serialBaudRateLabel = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.serialBaudRateDropDownControl = new torneTec.SystemDesk.DialogFoundation.Controls.DropDownControl();
             this.targetBufferSizeTextBox = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl();
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
+            this.targetBufferSizeUIntTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
+            this.targetBufferSizeUIntTextEdit2 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
+            this.targetBufferSizeUIntTextEdit3 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
             this.numericUIntTextEdit4 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
             this.numericFloatTextEdit2 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.compilerOptionsTextControl = new torneTec.SystemDesk.DialogFoundation.Controls.TextControl();
@@ -527,28 +527,28 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             ((System.ComponentModel.ISupportInitialize)(this.buildTimeOptionsErrorProvider)).BeginInit();
             this.simulationTimeOptionsGroupBox.SuspendLayout();
             this.timerOffsetNumericFloatControl.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit.Properties)).BeginInit();
             this.timerDriftNumericFloatControl.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timerDriftFloatTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit1.Properties)).BeginInit();
             this.buildTimeOptionsTabPage.SuspendLayout();
             this.buildTimeOptionsGroupBox.SuspendLayout();
             this.externalXcpPortControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dsNumericUInt.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit1.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.externalXcpPortUIntTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit3.Properties)).BeginInit();
             this.systemDeskXcpPortControl.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortUIntTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortUIntTextEdit2.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit3.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_0befb745_bd30_4308_bf98_560478880356.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortFloatTextEdit.Properties)).BeginInit();
             this.targetBufferSizeTextBox.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.targetBufferSizeUIntTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.targetBufferSizeUIntTextEdit2.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.targetBufferSizeUIntTextEdit3.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit4.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit2.Properties)).BeginInit();
             this.SuspendLayout();
@@ -1166,8 +1166,8 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.timerOffsetNumericFloatControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.timerOffsetNumericFloatControl.AutoSize = false;
-            this.timerOffsetNumericFloatControl.Controls.Add(this.object_b6459568_d1d7_4d00_8315_e4fbda323558);
-            this.timerOffsetNumericFloatControl.Controls.Add(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3);
+            this.timerOffsetNumericFloatControl.Controls.Add(this.timerOffsetFloatTextEdit2);
+            this.timerOffsetNumericFloatControl.Controls.Add(this.timerOffsetFloatTextEdit);
             this.timerOffsetNumericFloatControl.Location = new System.Drawing.Point(122, 44);
             this.timerOffsetNumericFloatControl.Margin = new System.Windows.Forms.Padding(0);
             this.timerOffsetNumericFloatControl.MaximumSize = new System.Drawing.Size(10000, 20);
@@ -1180,65 +1180,65 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.timerOffsetNumericFloatControl.TabIndex = 2;
             this.timerOffsetNumericFloatControl.Text = "0";
             // 
-            // object_b6459568_d1d7_4d00_8315_e4fbda323558
+            // timerOffsetFloatTextEdit2
             // 
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.EditValue = "0";
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Default;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.IsNaNAllowed = false;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.IsNegativeInfinityAllowed = false;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.IsPositiveInfinityAllowed = false;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Location = new System.Drawing.Point(0, 0);
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Margin = new System.Windows.Forms.Padding(0);
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.MaxValue = 1.7976931348623157E+308;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.MinValue = -1.7976931348623157E+308;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Name = "object_b6459568_d1d7_4d00_8315_e4fbda323558";
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.NumericValue = 0;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.AccessibleName = "dsNumericFloat";
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Mask.PlaceHolder = ' ';
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.Mask.ShowPlaceHolders = false;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties.ValidateOnEnterKey = true;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.ReadOnly = false;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Size = new System.Drawing.Size(401, 20);
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.TabIndex = 0;
-            this.object_b6459568_d1d7_4d00_8315_e4fbda323558.TabStop = false;
+            this.timerOffsetFloatTextEdit2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.timerOffsetFloatTextEdit2.EditValue = "0";
+            this.timerOffsetFloatTextEdit2.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Default;
+            this.timerOffsetFloatTextEdit2.IsNaNAllowed = false;
+            this.timerOffsetFloatTextEdit2.IsNegativeInfinityAllowed = false;
+            this.timerOffsetFloatTextEdit2.IsPositiveInfinityAllowed = false;
+            this.timerOffsetFloatTextEdit2.Location = new System.Drawing.Point(0, 0);
+            this.timerOffsetFloatTextEdit2.Margin = new System.Windows.Forms.Padding(0);
+            this.timerOffsetFloatTextEdit2.MaxValue = 1.7976931348623157E+308;
+            this.timerOffsetFloatTextEdit2.MinValue = -1.7976931348623157E+308;
+            this.timerOffsetFloatTextEdit2.Name = "timerOffsetFloatTextEdit2";
+            this.timerOffsetFloatTextEdit2.NumericValue = 0;
+            this.timerOffsetFloatTextEdit2.Properties.AccessibleName = "dsNumericFloat";
+            this.timerOffsetFloatTextEdit2.Properties.Appearance.Options.UseTextOptions = true;
+            this.timerOffsetFloatTextEdit2.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.timerOffsetFloatTextEdit2.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.timerOffsetFloatTextEdit2.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.timerOffsetFloatTextEdit2.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+            this.timerOffsetFloatTextEdit2.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.timerOffsetFloatTextEdit2.Properties.Mask.PlaceHolder = ' ';
+            this.timerOffsetFloatTextEdit2.Properties.Mask.ShowPlaceHolders = false;
+            this.timerOffsetFloatTextEdit2.Properties.ValidateOnEnterKey = true;
+            this.timerOffsetFloatTextEdit2.ReadOnly = false;
+            this.timerOffsetFloatTextEdit2.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.timerOffsetFloatTextEdit2.Size = new System.Drawing.Size(401, 20);
+            this.timerOffsetFloatTextEdit2.TabIndex = 0;
+            this.timerOffsetFloatTextEdit2.TabStop = false;
             // 
-            // object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3
+            // timerOffsetFloatTextEdit
             // 
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.EditValue = "0";
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Default;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsNaNAllowed = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsNegativeInfinityAllowed = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.IsPositiveInfinityAllowed = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Location = new System.Drawing.Point(0, 0);
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Margin = new System.Windows.Forms.Padding(0);
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.MaxValue = 1.7976931348623157E+308;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.MinValue = -1.7976931348623157E+308;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Name = "object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3";
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.NumericValue = 0;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.AccessibleName = "dsNumericFloat";
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.PlaceHolder = ' ';
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.Mask.ShowPlaceHolders = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties.ValidateOnEnterKey = true;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.ReadOnly = false;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Size = new System.Drawing.Size(401, 20);
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.TabIndex = 0;
-            this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.TabStop = false;
+            this.timerOffsetFloatTextEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.timerOffsetFloatTextEdit.EditValue = "0";
+            this.timerOffsetFloatTextEdit.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Default;
+            this.timerOffsetFloatTextEdit.IsNaNAllowed = false;
+            this.timerOffsetFloatTextEdit.IsNegativeInfinityAllowed = false;
+            this.timerOffsetFloatTextEdit.IsPositiveInfinityAllowed = false;
+            this.timerOffsetFloatTextEdit.Location = new System.Drawing.Point(0, 0);
+            this.timerOffsetFloatTextEdit.Margin = new System.Windows.Forms.Padding(0);
+            this.timerOffsetFloatTextEdit.MaxValue = 1.7976931348623157E+308;
+            this.timerOffsetFloatTextEdit.MinValue = -1.7976931348623157E+308;
+            this.timerOffsetFloatTextEdit.Name = "timerOffsetFloatTextEdit";
+            this.timerOffsetFloatTextEdit.NumericValue = 0;
+            this.timerOffsetFloatTextEdit.Properties.AccessibleName = "dsNumericFloat";
+            this.timerOffsetFloatTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.timerOffsetFloatTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.timerOffsetFloatTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.timerOffsetFloatTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.timerOffsetFloatTextEdit.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+            this.timerOffsetFloatTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.timerOffsetFloatTextEdit.Properties.Mask.PlaceHolder = ' ';
+            this.timerOffsetFloatTextEdit.Properties.Mask.ShowPlaceHolders = false;
+            this.timerOffsetFloatTextEdit.Properties.ValidateOnEnterKey = true;
+            this.timerOffsetFloatTextEdit.ReadOnly = false;
+            this.timerOffsetFloatTextEdit.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.timerOffsetFloatTextEdit.Size = new System.Drawing.Size(401, 20);
+            this.timerOffsetFloatTextEdit.TabIndex = 0;
+            this.timerOffsetFloatTextEdit.TabStop = false;
             // 
             // timerDriftNumericFloatControl
             // 
@@ -1246,7 +1246,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.timerDriftNumericFloatControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.timerDriftNumericFloatControl.AutoSize = false;
-            this.timerDriftNumericFloatControl.Controls.Add(this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f);
+            this.timerDriftNumericFloatControl.Controls.Add(this.timerDriftFloatTextEdit);
             this.timerDriftNumericFloatControl.Controls.Add(this.numericFloatTextEdit1);
             this.timerDriftNumericFloatControl.Location = new System.Drawing.Point(122, 16);
             this.timerDriftNumericFloatControl.Margin = new System.Windows.Forms.Padding(0);
@@ -1260,35 +1260,35 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.timerDriftNumericFloatControl.TabIndex = 1;
             this.timerDriftNumericFloatControl.Text = "0";
             // 
-            // object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f
+            // timerDriftFloatTextEdit
             // 
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.EditValue = "0";
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Default;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.IsNaNAllowed = false;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.IsNegativeInfinityAllowed = false;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.IsPositiveInfinityAllowed = false;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Location = new System.Drawing.Point(0, 0);
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Margin = new System.Windows.Forms.Padding(0);
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.MaxValue = 1.7976931348623157E+308;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.MinValue = -1.7976931348623157E+308;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Name = "object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f";
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.NumericValue = 0;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.AccessibleName = "dsNumericFloat";
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Mask.PlaceHolder = ' ';
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.Mask.ShowPlaceHolders = false;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties.ValidateOnEnterKey = true;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.ReadOnly = false;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Size = new System.Drawing.Size(401, 20);
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.TabIndex = 0;
-            this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.TabStop = false;
+            this.timerDriftFloatTextEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.timerDriftFloatTextEdit.EditValue = "0";
+            this.timerDriftFloatTextEdit.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Default;
+            this.timerDriftFloatTextEdit.IsNaNAllowed = false;
+            this.timerDriftFloatTextEdit.IsNegativeInfinityAllowed = false;
+            this.timerDriftFloatTextEdit.IsPositiveInfinityAllowed = false;
+            this.timerDriftFloatTextEdit.Location = new System.Drawing.Point(0, 0);
+            this.timerDriftFloatTextEdit.Margin = new System.Windows.Forms.Padding(0);
+            this.timerDriftFloatTextEdit.MaxValue = 1.7976931348623157E+308;
+            this.timerDriftFloatTextEdit.MinValue = -1.7976931348623157E+308;
+            this.timerDriftFloatTextEdit.Name = "timerDriftFloatTextEdit";
+            this.timerDriftFloatTextEdit.NumericValue = 0;
+            this.timerDriftFloatTextEdit.Properties.AccessibleName = "dsNumericFloat";
+            this.timerDriftFloatTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.timerDriftFloatTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.timerDriftFloatTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.timerDriftFloatTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.timerDriftFloatTextEdit.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+            this.timerDriftFloatTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.timerDriftFloatTextEdit.Properties.Mask.PlaceHolder = ' ';
+            this.timerDriftFloatTextEdit.Properties.Mask.ShowPlaceHolders = false;
+            this.timerDriftFloatTextEdit.Properties.ValidateOnEnterKey = true;
+            this.timerDriftFloatTextEdit.ReadOnly = false;
+            this.timerDriftFloatTextEdit.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.timerDriftFloatTextEdit.Size = new System.Drawing.Size(401, 20);
+            this.timerDriftFloatTextEdit.TabIndex = 0;
+            this.timerDriftFloatTextEdit.TabStop = false;
             // 
             // numericFloatTextEdit1
             // 
@@ -1461,7 +1461,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.externalXcpPortControl.AutoSize = false;
             this.externalXcpPortControl.Controls.Add(this.dsNumericUInt);
             this.externalXcpPortControl.Controls.Add(this.numericUIntTextEdit1);
-            this.externalXcpPortControl.Controls.Add(this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121);
+            this.externalXcpPortControl.Controls.Add(this.externalXcpPortUIntTextEdit);
             this.externalXcpPortControl.Controls.Add(this.numericUIntTextEdit2);
             this.externalXcpPortControl.Controls.Add(this.numericFloatTextEdit3);
             this.externalXcpPortControl.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
@@ -1532,32 +1532,32 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.numericUIntTextEdit1.TabIndex = 0;
             this.numericUIntTextEdit1.TabStop = false;
             // 
-            // object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121
+            // externalXcpPortUIntTextEdit
             // 
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.EditValue = "0";
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Default;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Location = new System.Drawing.Point(0, 0);
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Margin = new System.Windows.Forms.Padding(0);
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.MaxValue = ((ulong)(4294967295));
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.MinValue = ((ulong)(0));
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Name = "object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121";
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.NumericValue = ((ulong)(0));
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.AccessibleName = "dsNumericFloat";
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.EditMask = "[0-9]*";
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.PlaceHolder = ' ';
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.Mask.ShowPlaceHolders = false;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties.ValidateOnEnterKey = true;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.ReadOnly = false;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Size = new System.Drawing.Size(401, 20);
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.TabIndex = 0;
-            this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.TabStop = false;
+            this.externalXcpPortUIntTextEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.externalXcpPortUIntTextEdit.EditValue = "0";
+            this.externalXcpPortUIntTextEdit.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Default;
+            this.externalXcpPortUIntTextEdit.Location = new System.Drawing.Point(0, 0);
+            this.externalXcpPortUIntTextEdit.Margin = new System.Windows.Forms.Padding(0);
+            this.externalXcpPortUIntTextEdit.MaxValue = ((ulong)(4294967295));
+            this.externalXcpPortUIntTextEdit.MinValue = ((ulong)(0));
+            this.externalXcpPortUIntTextEdit.Name = "externalXcpPortUIntTextEdit";
+            this.externalXcpPortUIntTextEdit.NumericValue = ((ulong)(0));
+            this.externalXcpPortUIntTextEdit.Properties.AccessibleName = "dsNumericFloat";
+            this.externalXcpPortUIntTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.externalXcpPortUIntTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.externalXcpPortUIntTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.externalXcpPortUIntTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.externalXcpPortUIntTextEdit.Properties.Mask.EditMask = "[0-9]*";
+            this.externalXcpPortUIntTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.externalXcpPortUIntTextEdit.Properties.Mask.PlaceHolder = ' ';
+            this.externalXcpPortUIntTextEdit.Properties.Mask.ShowPlaceHolders = false;
+            this.externalXcpPortUIntTextEdit.Properties.ValidateOnEnterKey = true;
+            this.externalXcpPortUIntTextEdit.ReadOnly = false;
+            this.externalXcpPortUIntTextEdit.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.externalXcpPortUIntTextEdit.Size = new System.Drawing.Size(401, 20);
+            this.externalXcpPortUIntTextEdit.TabIndex = 0;
+            this.externalXcpPortUIntTextEdit.TabStop = false;
             // 
             // numericUIntTextEdit2
             // 
@@ -1653,10 +1653,10 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.systemDeskXcpPortControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.systemDeskXcpPortControl.AutoSize = false;
-            this.systemDeskXcpPortControl.Controls.Add(this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227);
-            this.systemDeskXcpPortControl.Controls.Add(this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5);
+            this.systemDeskXcpPortControl.Controls.Add(this.systemDeskXcpPortUIntTextEdit);
+            this.systemDeskXcpPortControl.Controls.Add(this.systemDeskXcpPortUIntTextEdit2);
             this.systemDeskXcpPortControl.Controls.Add(this.numericUIntTextEdit3);
-            this.systemDeskXcpPortControl.Controls.Add(this.object_0befb745_bd30_4308_bf98_560478880356);
+            this.systemDeskXcpPortControl.Controls.Add(this.systemDeskXcpPortFloatTextEdit);
             this.systemDeskXcpPortControl.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
             this.systemDeskXcpPortControl.Location = new System.Drawing.Point(122, 156);
             this.systemDeskXcpPortControl.Margin = new System.Windows.Forms.Padding(0);
@@ -1671,59 +1671,59 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.systemDeskXcpPortControl.TabIndex = 12;
             this.systemDeskXcpPortControl.Text = "0";
             // 
-            // object_8b141db3_3183_4d0a_acde_c9e9e1a01227
+            // systemDeskXcpPortUIntTextEdit
             // 
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.EditValue = "0";
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Location = new System.Drawing.Point(0, 0);
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Margin = new System.Windows.Forms.Padding(0);
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.MaxValue = ((ulong)(65535));
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.MinValue = ((ulong)(0));
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Name = "object_8b141db3_3183_4d0a_acde_c9e9e1a01227";
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.NumericValue = ((ulong)(0));
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties.AccessibleName = "dsNumericFloat";
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties.Mask.EditMask = "[0-9]*";
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties.Mask.PlaceHolder = ' ';
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties.Mask.ShowPlaceHolders = false;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties.ValidateOnEnterKey = true;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.ReadOnly = false;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Size = new System.Drawing.Size(401, 20);
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.TabIndex = 0;
-            this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.TabStop = false;
+            this.systemDeskXcpPortUIntTextEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.systemDeskXcpPortUIntTextEdit.EditValue = "0";
+            this.systemDeskXcpPortUIntTextEdit.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
+            this.systemDeskXcpPortUIntTextEdit.Location = new System.Drawing.Point(0, 0);
+            this.systemDeskXcpPortUIntTextEdit.Margin = new System.Windows.Forms.Padding(0);
+            this.systemDeskXcpPortUIntTextEdit.MaxValue = ((ulong)(65535));
+            this.systemDeskXcpPortUIntTextEdit.MinValue = ((ulong)(0));
+            this.systemDeskXcpPortUIntTextEdit.Name = "systemDeskXcpPortUIntTextEdit";
+            this.systemDeskXcpPortUIntTextEdit.NumericValue = ((ulong)(0));
+            this.systemDeskXcpPortUIntTextEdit.Properties.AccessibleName = "dsNumericFloat";
+            this.systemDeskXcpPortUIntTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.systemDeskXcpPortUIntTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.systemDeskXcpPortUIntTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.systemDeskXcpPortUIntTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.systemDeskXcpPortUIntTextEdit.Properties.Mask.EditMask = "[0-9]*";
+            this.systemDeskXcpPortUIntTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.systemDeskXcpPortUIntTextEdit.Properties.Mask.PlaceHolder = ' ';
+            this.systemDeskXcpPortUIntTextEdit.Properties.Mask.ShowPlaceHolders = false;
+            this.systemDeskXcpPortUIntTextEdit.Properties.ValidateOnEnterKey = true;
+            this.systemDeskXcpPortUIntTextEdit.ReadOnly = false;
+            this.systemDeskXcpPortUIntTextEdit.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.systemDeskXcpPortUIntTextEdit.Size = new System.Drawing.Size(401, 20);
+            this.systemDeskXcpPortUIntTextEdit.TabIndex = 0;
+            this.systemDeskXcpPortUIntTextEdit.TabStop = false;
             // 
-            // object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5
+            // systemDeskXcpPortUIntTextEdit2
             // 
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.EditValue = "0";
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Location = new System.Drawing.Point(0, 0);
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Margin = new System.Windows.Forms.Padding(0);
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.MaxValue = ((ulong)(65535));
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.MinValue = ((ulong)(0));
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Name = "object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5";
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.NumericValue = ((ulong)(0));
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties.AccessibleName = "dsNumericFloat";
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties.Mask.EditMask = "[0-9]*";
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties.Mask.PlaceHolder = ' ';
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties.Mask.ShowPlaceHolders = false;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties.ValidateOnEnterKey = true;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.ReadOnly = false;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Size = new System.Drawing.Size(401, 20);
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.TabIndex = 0;
-            this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.TabStop = false;
+            this.systemDeskXcpPortUIntTextEdit2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.systemDeskXcpPortUIntTextEdit2.EditValue = "0";
+            this.systemDeskXcpPortUIntTextEdit2.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
+            this.systemDeskXcpPortUIntTextEdit2.Location = new System.Drawing.Point(0, 0);
+            this.systemDeskXcpPortUIntTextEdit2.Margin = new System.Windows.Forms.Padding(0);
+            this.systemDeskXcpPortUIntTextEdit2.MaxValue = ((ulong)(65535));
+            this.systemDeskXcpPortUIntTextEdit2.MinValue = ((ulong)(0));
+            this.systemDeskXcpPortUIntTextEdit2.Name = "systemDeskXcpPortUIntTextEdit2";
+            this.systemDeskXcpPortUIntTextEdit2.NumericValue = ((ulong)(0));
+            this.systemDeskXcpPortUIntTextEdit2.Properties.AccessibleName = "dsNumericFloat";
+            this.systemDeskXcpPortUIntTextEdit2.Properties.Appearance.Options.UseTextOptions = true;
+            this.systemDeskXcpPortUIntTextEdit2.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.systemDeskXcpPortUIntTextEdit2.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.systemDeskXcpPortUIntTextEdit2.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.systemDeskXcpPortUIntTextEdit2.Properties.Mask.EditMask = "[0-9]*";
+            this.systemDeskXcpPortUIntTextEdit2.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.systemDeskXcpPortUIntTextEdit2.Properties.Mask.PlaceHolder = ' ';
+            this.systemDeskXcpPortUIntTextEdit2.Properties.Mask.ShowPlaceHolders = false;
+            this.systemDeskXcpPortUIntTextEdit2.Properties.ValidateOnEnterKey = true;
+            this.systemDeskXcpPortUIntTextEdit2.ReadOnly = false;
+            this.systemDeskXcpPortUIntTextEdit2.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.systemDeskXcpPortUIntTextEdit2.Size = new System.Drawing.Size(401, 20);
+            this.systemDeskXcpPortUIntTextEdit2.TabIndex = 0;
+            this.systemDeskXcpPortUIntTextEdit2.TabStop = false;
             // 
             // numericUIntTextEdit3
             // 
@@ -1752,35 +1752,35 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.numericUIntTextEdit3.TabIndex = 0;
             this.numericUIntTextEdit3.TabStop = false;
             // 
-            // object_0befb745_bd30_4308_bf98_560478880356
+            // systemDeskXcpPortFloatTextEdit
             // 
-            this.object_0befb745_bd30_4308_bf98_560478880356.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_0befb745_bd30_4308_bf98_560478880356.EditValue = "0";
-            this.object_0befb745_bd30_4308_bf98_560478880356.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Default;
-            this.object_0befb745_bd30_4308_bf98_560478880356.IsNaNAllowed = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.IsNegativeInfinityAllowed = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.IsPositiveInfinityAllowed = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Location = new System.Drawing.Point(0, 0);
-            this.object_0befb745_bd30_4308_bf98_560478880356.Margin = new System.Windows.Forms.Padding(0);
-            this.object_0befb745_bd30_4308_bf98_560478880356.MaxValue = 1.7976931348623157E+308;
-            this.object_0befb745_bd30_4308_bf98_560478880356.MinValue = -1.7976931348623157E+308;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Name = "object_0befb745_bd30_4308_bf98_560478880356";
-            this.object_0befb745_bd30_4308_bf98_560478880356.NumericValue = 0;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.AccessibleName = "dsNumericFloat";
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.PlaceHolder = ' ';
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.Mask.ShowPlaceHolders = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Properties.ValidateOnEnterKey = true;
-            this.object_0befb745_bd30_4308_bf98_560478880356.ReadOnly = false;
-            this.object_0befb745_bd30_4308_bf98_560478880356.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_0befb745_bd30_4308_bf98_560478880356.Size = new System.Drawing.Size(401, 20);
-            this.object_0befb745_bd30_4308_bf98_560478880356.TabIndex = 0;
-            this.object_0befb745_bd30_4308_bf98_560478880356.TabStop = false;
+            this.systemDeskXcpPortFloatTextEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.systemDeskXcpPortFloatTextEdit.EditValue = "0";
+            this.systemDeskXcpPortFloatTextEdit.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Default;
+            this.systemDeskXcpPortFloatTextEdit.IsNaNAllowed = false;
+            this.systemDeskXcpPortFloatTextEdit.IsNegativeInfinityAllowed = false;
+            this.systemDeskXcpPortFloatTextEdit.IsPositiveInfinityAllowed = false;
+            this.systemDeskXcpPortFloatTextEdit.Location = new System.Drawing.Point(0, 0);
+            this.systemDeskXcpPortFloatTextEdit.Margin = new System.Windows.Forms.Padding(0);
+            this.systemDeskXcpPortFloatTextEdit.MaxValue = 1.7976931348623157E+308;
+            this.systemDeskXcpPortFloatTextEdit.MinValue = -1.7976931348623157E+308;
+            this.systemDeskXcpPortFloatTextEdit.Name = "systemDeskXcpPortFloatTextEdit";
+            this.systemDeskXcpPortFloatTextEdit.NumericValue = 0;
+            this.systemDeskXcpPortFloatTextEdit.Properties.AccessibleName = "dsNumericFloat";
+            this.systemDeskXcpPortFloatTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.systemDeskXcpPortFloatTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.systemDeskXcpPortFloatTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.systemDeskXcpPortFloatTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.systemDeskXcpPortFloatTextEdit.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+            this.systemDeskXcpPortFloatTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.systemDeskXcpPortFloatTextEdit.Properties.Mask.PlaceHolder = ' ';
+            this.systemDeskXcpPortFloatTextEdit.Properties.Mask.ShowPlaceHolders = false;
+            this.systemDeskXcpPortFloatTextEdit.Properties.ValidateOnEnterKey = true;
+            this.systemDeskXcpPortFloatTextEdit.ReadOnly = false;
+            this.systemDeskXcpPortFloatTextEdit.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.systemDeskXcpPortFloatTextEdit.Size = new System.Drawing.Size(401, 20);
+            this.systemDeskXcpPortFloatTextEdit.TabIndex = 0;
+            this.systemDeskXcpPortFloatTextEdit.TabStop = false;
             // 
             // ecuConfigurationDropDownControl
             // 
@@ -1862,9 +1862,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.targetBufferSizeTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.targetBufferSizeTextBox.AutoSize = false;
-            this.targetBufferSizeTextBox.Controls.Add(this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510);
-            this.targetBufferSizeTextBox.Controls.Add(this.object_20d066ff_8de2_4d2a_bfee_555c66c16381);
-            this.targetBufferSizeTextBox.Controls.Add(this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7);
+            this.targetBufferSizeTextBox.Controls.Add(this.targetBufferSizeUIntTextEdit);
+            this.targetBufferSizeTextBox.Controls.Add(this.targetBufferSizeUIntTextEdit2);
+            this.targetBufferSizeTextBox.Controls.Add(this.targetBufferSizeUIntTextEdit3);
             this.targetBufferSizeTextBox.Controls.Add(this.numericUIntTextEdit4);
             this.targetBufferSizeTextBox.Controls.Add(this.numericFloatTextEdit2);
             this.targetBufferSizeTextBox.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
@@ -1881,86 +1881,86 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.targetBufferSizeTextBox.TabIndex = 9;
             this.targetBufferSizeTextBox.Text = "0";
             // 
-            // object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510
+            // targetBufferSizeUIntTextEdit
             // 
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.EditValue = "0";
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Location = new System.Drawing.Point(0, 0);
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Margin = new System.Windows.Forms.Padding(0);
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.MaxValue = ((ulong)(65535));
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.MinValue = ((ulong)(0));
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Name = "object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510";
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.NumericValue = ((ulong)(0));
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties.AccessibleName = "dsNumericFloat";
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties.Mask.EditMask = "[0-9]*";
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties.Mask.PlaceHolder = ' ';
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties.Mask.ShowPlaceHolders = false;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties.ValidateOnEnterKey = true;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.ReadOnly = false;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Size = new System.Drawing.Size(401, 20);
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.TabIndex = 0;
-            this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.TabStop = false;
+            this.targetBufferSizeUIntTextEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.targetBufferSizeUIntTextEdit.EditValue = "0";
+            this.targetBufferSizeUIntTextEdit.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
+            this.targetBufferSizeUIntTextEdit.Location = new System.Drawing.Point(0, 0);
+            this.targetBufferSizeUIntTextEdit.Margin = new System.Windows.Forms.Padding(0);
+            this.targetBufferSizeUIntTextEdit.MaxValue = ((ulong)(65535));
+            this.targetBufferSizeUIntTextEdit.MinValue = ((ulong)(0));
+            this.targetBufferSizeUIntTextEdit.Name = "targetBufferSizeUIntTextEdit";
+            this.targetBufferSizeUIntTextEdit.NumericValue = ((ulong)(0));
+            this.targetBufferSizeUIntTextEdit.Properties.AccessibleName = "dsNumericFloat";
+            this.targetBufferSizeUIntTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.targetBufferSizeUIntTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.targetBufferSizeUIntTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.targetBufferSizeUIntTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.targetBufferSizeUIntTextEdit.Properties.Mask.EditMask = "[0-9]*";
+            this.targetBufferSizeUIntTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.targetBufferSizeUIntTextEdit.Properties.Mask.PlaceHolder = ' ';
+            this.targetBufferSizeUIntTextEdit.Properties.Mask.ShowPlaceHolders = false;
+            this.targetBufferSizeUIntTextEdit.Properties.ValidateOnEnterKey = true;
+            this.targetBufferSizeUIntTextEdit.ReadOnly = false;
+            this.targetBufferSizeUIntTextEdit.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.targetBufferSizeUIntTextEdit.Size = new System.Drawing.Size(401, 20);
+            this.targetBufferSizeUIntTextEdit.TabIndex = 0;
+            this.targetBufferSizeUIntTextEdit.TabStop = false;
             // 
-            // object_20d066ff_8de2_4d2a_bfee_555c66c16381
+            // targetBufferSizeUIntTextEdit2
             // 
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.EditValue = "0";
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Location = new System.Drawing.Point(0, 0);
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Margin = new System.Windows.Forms.Padding(0);
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.MaxValue = ((ulong)(65535));
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.MinValue = ((ulong)(0));
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Name = "object_20d066ff_8de2_4d2a_bfee_555c66c16381";
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.NumericValue = ((ulong)(0));
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties.AccessibleName = "dsNumericFloat";
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties.Mask.EditMask = "[0-9]*";
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties.Mask.PlaceHolder = ' ';
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties.Mask.ShowPlaceHolders = false;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties.ValidateOnEnterKey = true;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.ReadOnly = false;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Size = new System.Drawing.Size(401, 20);
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.TabIndex = 0;
-            this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.TabStop = false;
+            this.targetBufferSizeUIntTextEdit2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.targetBufferSizeUIntTextEdit2.EditValue = "0";
+            this.targetBufferSizeUIntTextEdit2.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
+            this.targetBufferSizeUIntTextEdit2.Location = new System.Drawing.Point(0, 0);
+            this.targetBufferSizeUIntTextEdit2.Margin = new System.Windows.Forms.Padding(0);
+            this.targetBufferSizeUIntTextEdit2.MaxValue = ((ulong)(65535));
+            this.targetBufferSizeUIntTextEdit2.MinValue = ((ulong)(0));
+            this.targetBufferSizeUIntTextEdit2.Name = "targetBufferSizeUIntTextEdit2";
+            this.targetBufferSizeUIntTextEdit2.NumericValue = ((ulong)(0));
+            this.targetBufferSizeUIntTextEdit2.Properties.AccessibleName = "dsNumericFloat";
+            this.targetBufferSizeUIntTextEdit2.Properties.Appearance.Options.UseTextOptions = true;
+            this.targetBufferSizeUIntTextEdit2.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.targetBufferSizeUIntTextEdit2.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.targetBufferSizeUIntTextEdit2.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.targetBufferSizeUIntTextEdit2.Properties.Mask.EditMask = "[0-9]*";
+            this.targetBufferSizeUIntTextEdit2.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.targetBufferSizeUIntTextEdit2.Properties.Mask.PlaceHolder = ' ';
+            this.targetBufferSizeUIntTextEdit2.Properties.Mask.ShowPlaceHolders = false;
+            this.targetBufferSizeUIntTextEdit2.Properties.ValidateOnEnterKey = true;
+            this.targetBufferSizeUIntTextEdit2.ReadOnly = false;
+            this.targetBufferSizeUIntTextEdit2.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.targetBufferSizeUIntTextEdit2.Size = new System.Drawing.Size(401, 20);
+            this.targetBufferSizeUIntTextEdit2.TabIndex = 0;
+            this.targetBufferSizeUIntTextEdit2.TabStop = false;
             // 
-            // object_9a367428_4302_4366_bdb5_93d3bb2dd9a7
+            // targetBufferSizeUIntTextEdit3
             // 
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.EditValue = "0";
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Location = new System.Drawing.Point(0, 0);
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Margin = new System.Windows.Forms.Padding(0);
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.MaxValue = ((ulong)(65535));
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.MinValue = ((ulong)(0));
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Name = "object_9a367428_4302_4366_bdb5_93d3bb2dd9a7";
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.NumericValue = ((ulong)(0));
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties.AccessibleName = "dsNumericFloat";
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties.Appearance.Options.UseTextOptions = true;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties.Mask.EditMask = "[0-9]*";
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties.Mask.PlaceHolder = ' ';
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties.Mask.ShowPlaceHolders = false;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties.ValidateOnEnterKey = true;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.ReadOnly = false;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Size = new System.Drawing.Size(401, 20);
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.TabIndex = 0;
-            this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.TabStop = false;
+            this.targetBufferSizeUIntTextEdit3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.targetBufferSizeUIntTextEdit3.EditValue = "0";
+            this.targetBufferSizeUIntTextEdit3.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.Hex;
+            this.targetBufferSizeUIntTextEdit3.Location = new System.Drawing.Point(0, 0);
+            this.targetBufferSizeUIntTextEdit3.Margin = new System.Windows.Forms.Padding(0);
+            this.targetBufferSizeUIntTextEdit3.MaxValue = ((ulong)(65535));
+            this.targetBufferSizeUIntTextEdit3.MinValue = ((ulong)(0));
+            this.targetBufferSizeUIntTextEdit3.Name = "targetBufferSizeUIntTextEdit3";
+            this.targetBufferSizeUIntTextEdit3.NumericValue = ((ulong)(0));
+            this.targetBufferSizeUIntTextEdit3.Properties.AccessibleName = "dsNumericFloat";
+            this.targetBufferSizeUIntTextEdit3.Properties.Appearance.Options.UseTextOptions = true;
+            this.targetBufferSizeUIntTextEdit3.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.targetBufferSizeUIntTextEdit3.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.targetBufferSizeUIntTextEdit3.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.targetBufferSizeUIntTextEdit3.Properties.Mask.EditMask = "[0-9]*";
+            this.targetBufferSizeUIntTextEdit3.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.targetBufferSizeUIntTextEdit3.Properties.Mask.PlaceHolder = ' ';
+            this.targetBufferSizeUIntTextEdit3.Properties.Mask.ShowPlaceHolders = false;
+            this.targetBufferSizeUIntTextEdit3.Properties.ValidateOnEnterKey = true;
+            this.targetBufferSizeUIntTextEdit3.ReadOnly = false;
+            this.targetBufferSizeUIntTextEdit3.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.targetBufferSizeUIntTextEdit3.Size = new System.Drawing.Size(401, 20);
+            this.targetBufferSizeUIntTextEdit3.TabIndex = 0;
+            this.targetBufferSizeUIntTextEdit3.TabStop = false;
             // 
             // numericUIntTextEdit4
             // 
@@ -2158,10 +2158,10 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.simulationTimeOptionsGroupBox.ResumeLayout(false);
             this.simulationTimeOptionsGroupBox.PerformLayout();
             this.timerOffsetNumericFloatControl.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.object_b6459568_d1d7_4d00_8315_e4fbda323558.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_ae2c36a1_bb0c_47fd_9f8d_448393a767e3.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit.Properties)).EndInit();
             this.timerDriftNumericFloatControl.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.object_2c5b0048_b51a_4105_908c_f3af6f1d8b1f.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timerDriftFloatTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit1.Properties)).EndInit();
             this.buildTimeOptionsTabPage.ResumeLayout(false);
             this.buildTimeOptionsGroupBox.ResumeLayout(false);
@@ -2169,18 +2169,18 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.externalXcpPortControl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dsNumericUInt.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit1.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_8b6a8f74_8ee8_41cc_87a7_537ae8b97121.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.externalXcpPortUIntTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit3.Properties)).EndInit();
             this.systemDeskXcpPortControl.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.object_8b141db3_3183_4d0a_acde_c9e9e1a01227.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_1b1a7803_1fb9_4f91_bf33_c3043f4bafc5.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortUIntTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortUIntTextEdit2.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit3.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_0befb745_bd30_4308_bf98_560478880356.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortFloatTextEdit.Properties)).EndInit();
             this.targetBufferSizeTextBox.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.object_1e8a8f9c_4f60_4b4b_b5ef_6f0576ade510.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_20d066ff_8de2_4d2a_bfee_555c66c16381.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.object_9a367428_4302_4366_bdb5_93d3bb2dd9a7.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.targetBufferSizeUIntTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.targetBufferSizeUIntTextEdit2.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.targetBufferSizeUIntTextEdit3.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit4.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit2.Properties)).EndInit();
             this.ResumeLayout(false);
