@@ -385,10 +385,6 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
       }
 
       SystemValue activeSystem = (experiment != null ? experiment.OwnerSystemValue : null);
-      if (activeSystem != null)
-      {
-        SoftwareArchitectureValue activeSoftware = activeSystem.SoftwareArchitecture;
-      }
 
       // append all ASC and CalibComponents of all known ECU's
       {

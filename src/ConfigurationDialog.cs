@@ -101,7 +101,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                     previousWrapper.PropertyChanged -= this.UpdateDataBinding;
                 }
                 configurationBindingSource.DataSource = editableEntity;                
-                ((ConfigurationEntityWrapper)editableEntity).PropertyChanged += this.UpdateDataBinding;
+                editableEntity.PropertyChanged += this.UpdateDataBinding;
                 // Bindings and Apply handlers are added only once per control; SetDataBinding may
                 // run again for a new entity, and adding them twice would throw on the duplicate
                 // binding and fire ActivateApply repeatedly.

@@ -42,7 +42,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.InnerPath = innerPath;
             this.StructElement = structElement;
             // This must run before the name is built, because the setter derives ArrayWidth and
-            // line 53 reads it.
+            // the member name reads it.
             this.DataTypeValue = dataTypeValue;
             this.ArrayIndex = 0;
             if (structElement != null)
@@ -98,7 +98,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 this.dataTypeValue = value;
                 // A null value or a null ArrayWidth both give width 0, so 0 means "not an array"
                 // to MemberName.
-                if ((this.dataTypeValue != null) && (this.dataTypeValue.ArrayWidth!=null)  && (this.DataTypeValue.ArrayWidth!=null))
+                if ((this.dataTypeValue != null) && (this.dataTypeValue.ArrayWidth!=null))
                 {
                     // This casts the nullable width. Any positive value adds the "[n]" suffix to
                     // MemberName.
@@ -268,7 +268,6 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.entity = entity;
             this.sourcePath = sourcePath;
             this.dataTypeValue = dataTypeValue;
-            this.parentASCV = null;
             this.parentASCV = null;
             this.complexMemberName = string.Empty;
         }

@@ -292,7 +292,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             InterfaceValue iv = dataElementValue.Owner as SenderReceiverInterfaceValue;
             if (iv != null)
             {
-              torneTec.SystemDesk.Entities.SoftwareSystems.Port.PortValue portVal = iv.Owner as torneTec.SystemDesk.Entities.SoftwareSystems.Port.PortValue;
+              PortValue portVal = iv.Owner as PortValue;
               if (portVal != null)
               {
                 // Connected port with a required element: listed only when the port belongs
@@ -311,7 +311,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 else if (!portVal.IsConnected || dataElementValue.IsRequired)
                 {
                   // find VPU entity
-                  Vpu vpuEntity = FindEntities.FindVpu(dataElementValue, (torneTec.SystemDesk.Entities.Simulations.SimulationBase) (elements.EntityContainer.SelectedEntity as VariableFolder));
+                  Vpu vpuEntity = FindEntities.FindVpu(dataElementValue, elements.EntityContainer.SelectedEntity as VariableFolder);
                   if (vpuEntity != null)
                   {
                     // find BSW connection
@@ -449,8 +449,8 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         // overload below. A struct qualifies for every requested type; type-level arrays not for
         // calibratables; an element-level array width for every type.
         bool isStruct = (dataType != null) && (dataType.BaseType == BaseTypeEnum.Struct);
-        bool datatypeArray = (dataType != null) && (requestedType != typeof(Calibratable)) && (dataType.ArrayWidth != null) && (dataType.ArrayWidth != null);
-        bool varyingArray = (dataElementValue.ArrayWidth != null) && (dataElementValue.ArrayWidth != null);
+        bool datatypeArray = (dataType != null) && (requestedType != typeof(Calibratable)) && (dataType.ArrayWidth != null);
+        bool varyingArray = (dataElementValue.ArrayWidth != null);
         cr.HasComplexMember = isStruct || datatypeArray || varyingArray;
 
         elements.Add(cr);
@@ -540,7 +540,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         DataTypeValue dataType = argument.DataType;
 
         TargetEntityItem cr = new TargetEntityItem(argument, elements.CurrentSourcePath + "/" + argument.Name, dataType);
-        cr.HasComplexMember = dataType != null && ((requestedType != typeof(Calibratable)) && (dataType.ArrayWidth != null) && (dataType.ArrayWidth != null) || (dataType.BaseType == BaseTypeEnum.Struct));
+        cr.HasComplexMember = dataType != null && ((requestedType != typeof(Calibratable)) && (dataType.ArrayWidth != null) || (dataType.BaseType == BaseTypeEnum.Struct));
         elements.Add(cr);
       }
     }
@@ -558,7 +558,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         DataTypeValue dataType = calibrationParameter.CalibrationArray.DataType;
 
         TargetEntityItem cr = new TargetEntityItem(calibrationParameter, elements.CurrentSourcePath + "/" + calibrationParameter.Name, dataType);
-        cr.HasComplexMember = dataType != null && (requestedType != typeof(Calibratable) && dataType.ArrayWidth != null && dataType.ArrayWidth != null || dataType.BaseType == BaseTypeEnum.Struct);
+        cr.HasComplexMember = dataType != null && (requestedType != typeof(Calibratable) && dataType.ArrayWidth != null || dataType.BaseType == BaseTypeEnum.Struct);
         elements.Add(cr);
       }
     }
@@ -575,7 +575,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
       {
         DataTypeValue dataType = interRunnableVariable.DataType;
         TargetEntityItem cr = new TargetEntityItem(interRunnableVariable, elements.CurrentSourcePath + "/" + interRunnableVariable.Name, dataType);
-        cr.HasComplexMember = dataType != null && (requestedType != typeof(Calibratable) && dataType.ArrayWidth != null && dataType.ArrayWidth != null || dataType.BaseType == BaseTypeEnum.Struct);
+        cr.HasComplexMember = dataType != null && (requestedType != typeof(Calibratable) && dataType.ArrayWidth != null || dataType.BaseType == BaseTypeEnum.Struct);
         elements.Add(cr);
       }
     }
