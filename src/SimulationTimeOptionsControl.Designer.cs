@@ -10,7 +10,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl labelBaseControlXcpPort1;
         private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl timerOffsetLabelBaseControl;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl systemDeskXcpPortControl;
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit dsNumericUInt;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit systemDeskXcpPortUIntTextEdit;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit systemDeskXcpPortFloatTextEdit;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl externalXcpPortControl;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit externalXcpPortUIntTextEdit;
@@ -18,7 +18,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit numericFloatTextEdit1;
         private torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl labelBaseControlXcpPort2;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl timerDriftNumericFloatControl;
-        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit dsNumericFloat;
+        private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit timerDriftFloatTextEdit;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl timerOffsetNumericFloatControl;
         private torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit timerOffsetFloatTextEdit;
 
@@ -59,14 +59,14 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.timerOffsetNumericFloatControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl();
             this.timerOffsetFloatTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.timerDriftNumericFloatControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatControl();
-            this.dsNumericFloat = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
+            this.timerDriftFloatTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.externalXcpPortControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl();
             this.externalXcpPortUIntTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
             this.numericUIntTextEdit1 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
             this.numericFloatTextEdit1 = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.labelBaseControlXcpPort2 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.systemDeskXcpPortControl = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntControl();
-            this.dsNumericUInt = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
+            this.systemDeskXcpPortUIntTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntTextEdit(this.components);
             this.systemDeskXcpPortFloatTextEdit = new torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatTextEdit(this.components);
             this.labelBaseControlXcpPort1 = new torneTec.SystemDesk.DialogFoundation.Controls.LabelBaseControl();
             this.vpuBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -75,13 +75,13 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.timerOffsetNumericFloatControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit.Properties)).BeginInit();
             this.timerDriftNumericFloatControl.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dsNumericFloat.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timerDriftFloatTextEdit.Properties)).BeginInit();
             this.externalXcpPortControl.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.externalXcpPortUIntTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit1.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit1.Properties)).BeginInit();
             this.systemDeskXcpPortControl.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dsNumericUInt.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortUIntTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortFloatTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.vpuBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.simulationTimeOptionsErrorProvider)).BeginInit();
@@ -238,7 +238,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.timerDriftNumericFloatControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 						| System.Windows.Forms.AnchorStyles.Right)));
             this.timerDriftNumericFloatControl.AutoSize = false;
-            this.timerDriftNumericFloatControl.Controls.Add(this.dsNumericFloat);
+            this.timerDriftNumericFloatControl.Controls.Add(this.timerDriftFloatTextEdit);
             this.timerDriftNumericFloatControl.Location = new System.Drawing.Point(121, 16);
             this.timerDriftNumericFloatControl.Margin = new System.Windows.Forms.Padding(0);
             this.timerDriftNumericFloatControl.MaximumSize = new System.Drawing.Size(10000, 20);
@@ -251,34 +251,34 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.timerDriftNumericFloatControl.TabIndex = 10;
             this.timerDriftNumericFloatControl.Text = "0";
             // 
-            // dsNumericFloat
+            // timerDriftFloatTextEdit
             // 
-            this.dsNumericFloat.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dsNumericFloat.EditValue = "0";
-            this.dsNumericFloat.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Float;
-            this.dsNumericFloat.IsNaNAllowed = false;
-            this.dsNumericFloat.IsNegativeInfinityAllowed = false;
-            this.dsNumericFloat.IsPositiveInfinityAllowed = false;
-            this.dsNumericFloat.Location = new System.Drawing.Point(0, 0);
-            this.dsNumericFloat.Margin = new System.Windows.Forms.Padding(0);
-            this.dsNumericFloat.MaxValue = 1.7976931348623157E+308D;
-            this.dsNumericFloat.MinValue = -1.7976931348623157E+308D;
-            this.dsNumericFloat.Name = "dsNumericFloat";
-            this.dsNumericFloat.NumericValue = 0D;
-            this.dsNumericFloat.Properties.AccessibleName = "dsNumericFloat";
-            this.dsNumericFloat.Properties.Appearance.Options.UseTextOptions = true;
-            this.dsNumericFloat.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.dsNumericFloat.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.dsNumericFloat.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.dsNumericFloat.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
-            this.dsNumericFloat.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.dsNumericFloat.Properties.Mask.PlaceHolder = ' ';
-            this.dsNumericFloat.Properties.Mask.ShowPlaceHolders = false;
-            this.dsNumericFloat.Properties.ValidateOnEnterKey = true;
-            this.dsNumericFloat.ReadOnly = false;
-            this.dsNumericFloat.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.dsNumericFloat.Size = new System.Drawing.Size(313, 20);
-            this.dsNumericFloat.TabIndex = 0;
+            this.timerDriftFloatTextEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.timerDriftFloatTextEdit.EditValue = "0";
+            this.timerDriftFloatTextEdit.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericFloatInputType.Float;
+            this.timerDriftFloatTextEdit.IsNaNAllowed = false;
+            this.timerDriftFloatTextEdit.IsNegativeInfinityAllowed = false;
+            this.timerDriftFloatTextEdit.IsPositiveInfinityAllowed = false;
+            this.timerDriftFloatTextEdit.Location = new System.Drawing.Point(0, 0);
+            this.timerDriftFloatTextEdit.Margin = new System.Windows.Forms.Padding(0);
+            this.timerDriftFloatTextEdit.MaxValue = 1.7976931348623157E+308D;
+            this.timerDriftFloatTextEdit.MinValue = -1.7976931348623157E+308D;
+            this.timerDriftFloatTextEdit.Name = "timerDriftFloatTextEdit";
+            this.timerDriftFloatTextEdit.NumericValue = 0D;
+            this.timerDriftFloatTextEdit.Properties.AccessibleName = "dsNumericFloat";
+            this.timerDriftFloatTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.timerDriftFloatTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.timerDriftFloatTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.timerDriftFloatTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.timerDriftFloatTextEdit.Properties.Mask.EditMask = "([+-]?[0-9]*((\\,[0-9]*)?([Ee^][+-]?[0-9]+)?)?)";
+            this.timerDriftFloatTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.timerDriftFloatTextEdit.Properties.Mask.PlaceHolder = ' ';
+            this.timerDriftFloatTextEdit.Properties.Mask.ShowPlaceHolders = false;
+            this.timerDriftFloatTextEdit.Properties.ValidateOnEnterKey = true;
+            this.timerDriftFloatTextEdit.ReadOnly = false;
+            this.timerDriftFloatTextEdit.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.timerDriftFloatTextEdit.Size = new System.Drawing.Size(313, 20);
+            this.timerDriftFloatTextEdit.TabIndex = 0;
             // 
             // externalXcpPortControl
             // 
@@ -400,7 +400,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.systemDeskXcpPortControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
 						| System.Windows.Forms.AnchorStyles.Right)));
             this.systemDeskXcpPortControl.AutoSize = false;
-            this.systemDeskXcpPortControl.Controls.Add(this.dsNumericUInt);
+            this.systemDeskXcpPortControl.Controls.Add(this.systemDeskXcpPortUIntTextEdit);
             this.systemDeskXcpPortControl.Controls.Add(this.systemDeskXcpPortFloatTextEdit);
             this.systemDeskXcpPortControl.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt16;
             this.systemDeskXcpPortControl.Location = new System.Drawing.Point(121, 72);
@@ -416,31 +416,31 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.systemDeskXcpPortControl.TabIndex = 12;
             this.systemDeskXcpPortControl.Text = "0";
             // 
-            // dsNumericUInt
+            // systemDeskXcpPortUIntTextEdit
             // 
-            this.dsNumericUInt.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dsNumericUInt.EditValue = "0";
-            this.dsNumericUInt.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt32;
-            this.dsNumericUInt.Location = new System.Drawing.Point(0, 0);
-            this.dsNumericUInt.Margin = new System.Windows.Forms.Padding(0);
-            this.dsNumericUInt.MaxValue = ((ulong)(4294967295));
-            this.dsNumericUInt.MinValue = ((ulong)(0));
-            this.dsNumericUInt.Name = "dsNumericUInt";
-            this.dsNumericUInt.NumericValue = ((ulong)(0));
-            this.dsNumericUInt.Properties.AccessibleName = "dsNumericFloat";
-            this.dsNumericUInt.Properties.Appearance.Options.UseTextOptions = true;
-            this.dsNumericUInt.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.dsNumericUInt.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
-            this.dsNumericUInt.Properties.LookAndFeel.UseWindowsXPTheme = true;
-            this.dsNumericUInt.Properties.Mask.EditMask = "[0-9]*";
-            this.dsNumericUInt.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.dsNumericUInt.Properties.Mask.PlaceHolder = ' ';
-            this.dsNumericUInt.Properties.Mask.ShowPlaceHolders = false;
-            this.dsNumericUInt.Properties.ValidateOnEnterKey = true;
-            this.dsNumericUInt.ReadOnly = false;
-            this.dsNumericUInt.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.dsNumericUInt.Size = new System.Drawing.Size(313, 20);
-            this.dsNumericUInt.TabIndex = 0;
+            this.systemDeskXcpPortUIntTextEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.systemDeskXcpPortUIntTextEdit.EditValue = "0";
+            this.systemDeskXcpPortUIntTextEdit.InputType = torneTec.SystemDesk.DialogFoundation.Controls.NumericUIntInputType.UInt32;
+            this.systemDeskXcpPortUIntTextEdit.Location = new System.Drawing.Point(0, 0);
+            this.systemDeskXcpPortUIntTextEdit.Margin = new System.Windows.Forms.Padding(0);
+            this.systemDeskXcpPortUIntTextEdit.MaxValue = ((ulong)(4294967295));
+            this.systemDeskXcpPortUIntTextEdit.MinValue = ((ulong)(0));
+            this.systemDeskXcpPortUIntTextEdit.Name = "systemDeskXcpPortUIntTextEdit";
+            this.systemDeskXcpPortUIntTextEdit.NumericValue = ((ulong)(0));
+            this.systemDeskXcpPortUIntTextEdit.Properties.AccessibleName = "dsNumericFloat";
+            this.systemDeskXcpPortUIntTextEdit.Properties.Appearance.Options.UseTextOptions = true;
+            this.systemDeskXcpPortUIntTextEdit.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.systemDeskXcpPortUIntTextEdit.Properties.LookAndFeel.UseDefaultLookAndFeel = false;
+            this.systemDeskXcpPortUIntTextEdit.Properties.LookAndFeel.UseWindowsXPTheme = true;
+            this.systemDeskXcpPortUIntTextEdit.Properties.Mask.EditMask = "[0-9]*";
+            this.systemDeskXcpPortUIntTextEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
+            this.systemDeskXcpPortUIntTextEdit.Properties.Mask.PlaceHolder = ' ';
+            this.systemDeskXcpPortUIntTextEdit.Properties.Mask.ShowPlaceHolders = false;
+            this.systemDeskXcpPortUIntTextEdit.Properties.ValidateOnEnterKey = true;
+            this.systemDeskXcpPortUIntTextEdit.ReadOnly = false;
+            this.systemDeskXcpPortUIntTextEdit.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.systemDeskXcpPortUIntTextEdit.Size = new System.Drawing.Size(313, 20);
+            this.systemDeskXcpPortUIntTextEdit.TabIndex = 0;
             // 
             // systemDeskXcpPortFloatTextEdit
             // 
@@ -495,13 +495,13 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             this.timerOffsetNumericFloatControl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.timerOffsetFloatTextEdit.Properties)).EndInit();
             this.timerDriftNumericFloatControl.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dsNumericFloat.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timerDriftFloatTextEdit.Properties)).EndInit();
             this.externalXcpPortControl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.externalXcpPortUIntTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericUIntTextEdit1.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numericFloatTextEdit1.Properties)).EndInit();
             this.systemDeskXcpPortControl.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dsNumericUInt.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortUIntTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.systemDeskXcpPortFloatTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.vpuBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.simulationTimeOptionsErrorProvider)).EndInit();
