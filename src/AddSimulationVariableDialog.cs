@@ -252,11 +252,11 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 
     public void ButtonHelp_Click(object sender, EventArgs e)
     {
-      int anyMajorNumber = 100;
-      int anyMinorNumber = 1000;
+      int mainModuleNumber = 100;
+      int subModuleNumber = 1000;
       int helpId = 114;
 
-      IHelpContext helpContext = HelpManager.CreateHelpContext(anyMajorNumber, anyMinorNumber, helpId);
+      IHelpContext helpContext = HelpManager.CreateHelpContext(mainModuleNumber, subModuleNumber, helpId);
       if (helpContext != null)
       {
         helpContext.Show();

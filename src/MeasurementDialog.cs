@@ -46,10 +46,9 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 switch (tabControlInternal.SelectedIndex)
                 {
                     case 0:
-                        // The cast assumes EntityCopy is a MeasCalStimVariableBase and is not
-                        // null; any other object throws here.
+                        // This assumes EntityCopy is not null; a null copy throws here.
                         SimulationVariableType simulationVariableType =
-                            ((MeasCalStimVariableBase)EntityCopy).SimulationVariableType;
+                            EntityCopy.SimulationVariableType;
 
                         switch (simulationVariableType)
                         {    

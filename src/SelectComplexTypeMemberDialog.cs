@@ -163,10 +163,10 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 		//Help
 		public void ButtonHelp_Click(object sender, System.EventArgs e)
 		{
-            const int helpID1 = 100;
-            const int helpID2 = 1000;
+            const int mainModuleNumber = 100;
+            const int subModuleNumber = 1000;
             const int OperatorInWorkspaceHelpContextID = 114;
-			IHelpContext helpContext = HelpManager.CreateHelpContext(helpID1, helpID2, OperatorInWorkspaceHelpContextID);
+			IHelpContext helpContext = HelpManager.CreateHelpContext(mainModuleNumber, subModuleNumber, OperatorInWorkspaceHelpContextID);
 			if (helpContext != null)
 			{
 				helpContext.Show();
