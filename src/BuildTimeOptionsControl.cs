@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using torneTec.SystemDesk.DialogFoundation.Controls;
 using torneTec.SystemDesk.DialogFoundation.DialogUtilities;
 using torneTec.SystemDesk.Entities.Simulations.EntityWrappers;
+using torneTec.SystemDesk.Platforms.Description;
 
 #endregion
 
@@ -89,7 +90,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             {
                 // The baud rate choice is disabled for the "HostPC" board. ResetCompilerlist
                 // checks this again whenever the board changes.
-                if(vpuWrapper.Board == "HostPC")
+                if(vpuWrapper.Board == PlatformDescription.HostBoard)
                 {
                     serialBaudRateDropDownControl.Enabled = false;
                 }
@@ -146,7 +147,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             // selection is applied again to the refilled list.
             vpuBindingSource.ResetBindings(false);
 
-            if (vpuWrapper.Board == "HostPC")
+            if (vpuWrapper.Board == PlatformDescription.HostBoard)
             {
                 serialBaudRateDropDownControl.Enabled = false;
             } 

@@ -18,6 +18,7 @@ using torneTec.SystemDesk.Entities.Simulations.EntityWrappers;
 using torneTec.SystemDesk.Entities.Simulations.Presentation.Messages;
 using torneTec.SystemDesk.Entities.Simulations.Presentation.Properties;
 using torneTec.SystemDesk.Entities.SoftwareSystems.Implementation;
+using torneTec.SystemDesk.Platforms.Description;
 using torneTec.SystemDesk.Components;
 
 namespace torneTec.SystemDesk.Entities.Simulations.Presentation
@@ -234,7 +235,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
             {
                 // On a "HostPC" board the serial baud rate cannot be chosen; the control stays
                 // disabled until ResetCompilerlist sees a different board.
-                if (vpuWrapper.Board == "HostPC")
+                if (vpuWrapper.Board == PlatformDescription.HostBoard)
                 {
                     this.serialBaudRateDropDownControl.Enabled = false;
                 }
@@ -264,7 +265,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
                 this.checkControlCodesizeInformation.DataBindings.Add("Checked", this.vpuBindingSource, "GenerateCodesizeInformation", false, DataSourceUpdateMode.OnPropertyChanged);
                 this.checkControlCodesizeInformation.CheckedChanged += this.ActivateApply;
 
-                if (vpuWrapper.Board == "HostPC")
+                if (vpuWrapper.Board == PlatformDescription.HostBoard)
                 {
                     this.checkControlCodesizeInformation.Enabled = false;
                 }
@@ -365,7 +366,7 @@ namespace torneTec.SystemDesk.Entities.Simulations.Presentation
 
                 // The serial baud rate and code size options apply only to boards other than
                 // "HostPC"; both are switched back on whenever another board is chosen.
-                if (vpuWrapper.Board == "HostPC")
+                if (vpuWrapper.Board == PlatformDescription.HostBoard)
                 {
                     this.serialBaudRateDropDownControl.Enabled = false;
                     this.checkControlCodesizeInformation.Enabled = false;
